@@ -31,7 +31,7 @@ namespace FieldCtrls {
         /// <param name="userRight">変更に必要なユーザー権限</param>
         /// <param name="updateType">書込みタイミング</param>
         public CFieldInfo(eField field, eTabPage tabPage, int min, int max,
-                          eUserRight userRight, eUpdateType updateType) {
+                          eUserRight userRight = eUserRight.Standard, eUpdateType updateType = eUpdateType.ReadWrite) {
             Field = field;
             TabPage = tabPage;
             Minimum = min;
