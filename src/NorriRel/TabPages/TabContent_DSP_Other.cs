@@ -60,14 +60,14 @@ namespace NorriRel.TabPages
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox1 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox4 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox2 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox2 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox_ResFrameRate = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox_ResFrameRate = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox1 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox4 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox2 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox2 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox_ResFrameRate = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox_ResFrameRate = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -93,7 +93,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox1.Enabled = false;
-            this.fieldComboBox1.Field = NorriRel.FieldCtrls.eField.DSP_141_7_01;
+            this.fieldComboBox1.Field = FieldCtrls.eField.DSP_141_7_01;
             this.fieldComboBox1.FormattingEnabled = true;
             this.fieldComboBox1.Location = new System.Drawing.Point(252, 187);
             this.fieldComboBox1.Name = "fieldComboBox1";
@@ -103,7 +103,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.DSP_141_7_01;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.DSP_141_7_01;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(26, 190);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -117,7 +117,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox4.Enabled = false;
-            this.fieldComboBox4.Field = NorriRel.FieldCtrls.eField.DSP_061_1_01;
+            this.fieldComboBox4.Field = FieldCtrls.eField.DSP_061_1_01;
             this.fieldComboBox4.FormattingEnabled = true;
             this.fieldComboBox4.Location = new System.Drawing.Point(252, 129);
             this.fieldComboBox4.Name = "fieldComboBox4";
@@ -127,7 +127,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.DSP_061_1_01;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.DSP_061_1_01;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(26, 132);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
@@ -141,7 +141,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox2.Enabled = false;
-            this.fieldComboBox2.Field = NorriRel.FieldCtrls.eField.DSP_061_0_01;
+            this.fieldComboBox2.Field = FieldCtrls.eField.DSP_061_0_01;
             this.fieldComboBox2.FormattingEnabled = true;
             this.fieldComboBox2.Location = new System.Drawing.Point(252, 91);
             this.fieldComboBox2.Name = "fieldComboBox2";
@@ -151,7 +151,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox2
             // 
             this.fieldReadOnlyTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox2.Field = NorriRel.FieldCtrls.eField.DSP_061_0_01;
+            this.fieldReadOnlyTextBox2.Field = FieldCtrls.eField.DSP_061_0_01;
             this.fieldReadOnlyTextBox2.Location = new System.Drawing.Point(26, 94);
             this.fieldReadOnlyTextBox2.Name = "fieldReadOnlyTextBox2";
             this.fieldReadOnlyTextBox2.ReadOnly = true;
@@ -165,7 +165,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox_ResFrameRate.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox_ResFrameRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox_ResFrameRate.Enabled = false;
-            this.fieldComboBox_ResFrameRate.Field = NorriRel.FieldCtrls.eField.DSP_060_0_04;
+            this.fieldComboBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_0_04;
             this.fieldComboBox_ResFrameRate.FormattingEnabled = true;
             this.fieldComboBox_ResFrameRate.Location = new System.Drawing.Point(252, 35);
             this.fieldComboBox_ResFrameRate.Name = "fieldComboBox_ResFrameRate";
@@ -175,7 +175,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_ResFrameRate
             // 
             this.fieldReadOnlyTextBox_ResFrameRate.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_ResFrameRate.Field = NorriRel.FieldCtrls.eField.DSP_060_0_04;
+            this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_0_04;
             this.fieldReadOnlyTextBox_ResFrameRate.Location = new System.Drawing.Point(26, 38);
             this.fieldReadOnlyTextBox_ResFrameRate.Name = "fieldReadOnlyTextBox_ResFrameRate";
             this.fieldReadOnlyTextBox_ResFrameRate.ReadOnly = true;
@@ -198,14 +198,14 @@ namespace NorriRel.TabPages
         #endregion
 
         private System.Windows.Forms.GroupBox groupBox1;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox4;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox2;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox_ResFrameRate;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox_ResFrameRate;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox1;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
+        private FieldCtrls.FieldComboBox fieldComboBox4;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
+        private FieldCtrls.FieldComboBox fieldComboBox2;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
+        private FieldCtrls.FieldComboBox fieldComboBox_ResFrameRate;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox_ResFrameRate;
+        private FieldCtrls.FieldComboBox fieldComboBox1;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
 
 
     }

@@ -92,63 +92,63 @@ namespace NorriRel.TabPages
 		/// </summary>
 		private void InitializeComponent()
         {
-            this.fieldInfoTextBox21 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox21 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox20 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox20 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox19 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox19 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox18 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox18 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox17 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox17 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox16 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox16 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox15 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox15 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox14 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox14 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox13 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox13 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox12 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox12 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox11 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox11 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox9 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox9 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox8 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox8 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox7 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox7 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox5 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox5 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox4 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox4 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox3 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox2 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox2 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox1 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox24 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox24 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.updateValueButton = new NorriRel.FieldCtrls.ActionButton();
-            this.fieldInfoTextBox6 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox6 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox10 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox10 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox22 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox22 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox23 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox23 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox21 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox21 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox20 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox20 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox19 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox19 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox18 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox18 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox17 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox17 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox16 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox16 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox15 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox15 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox14 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox14 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox13 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox13 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox12 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox12 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox11 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox11 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox9 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox9 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox8 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox8 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox7 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox7 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox5 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox5 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox4 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox4 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox3 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox2 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox2 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox1 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox24 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox24 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.updateValueButton = new FieldCtrls.ActionButton();
+            this.fieldInfoTextBox6 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox6 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox10 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox10 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox22 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox22 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox23 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox23 = new FieldCtrls.FieldReadOnlyTextBox();
             this.SuspendLayout();
             // 
             // fieldInfoTextBox21
             // 
             this.fieldInfoTextBox21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox21.Enabled = false;
-            this.fieldInfoTextBox21.Field = NorriRel.FieldCtrls.eField.UCM_31C_0_08;
-            this.fieldInfoTextBox21.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox21.Field = FieldCtrls.eField.UCM_31C_0_08;
+            this.fieldInfoTextBox21.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox21.Location = new System.Drawing.Point(227, 444);
             this.fieldInfoTextBox21.Name = "fieldInfoTextBox21";
             this.fieldInfoTextBox21.ReadOnly = true;
@@ -160,7 +160,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox21
             // 
             this.fieldReadOnlyTextBox21.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox21.Field = NorriRel.FieldCtrls.eField.UCM_31C_0_08;
+            this.fieldReadOnlyTextBox21.Field = FieldCtrls.eField.UCM_31C_0_08;
             this.fieldReadOnlyTextBox21.Location = new System.Drawing.Point(61, 446);
             this.fieldReadOnlyTextBox21.Name = "fieldReadOnlyTextBox21";
             this.fieldReadOnlyTextBox21.ReadOnly = true;
@@ -173,8 +173,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox20.Enabled = false;
-            this.fieldInfoTextBox20.Field = NorriRel.FieldCtrls.eField.UCM_31B_0_08;
-            this.fieldInfoTextBox20.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox20.Field = FieldCtrls.eField.UCM_31B_0_08;
+            this.fieldInfoTextBox20.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox20.Location = new System.Drawing.Point(227, 417);
             this.fieldInfoTextBox20.Name = "fieldInfoTextBox20";
             this.fieldInfoTextBox20.ReadOnly = true;
@@ -186,7 +186,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox20
             // 
             this.fieldReadOnlyTextBox20.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox20.Field = NorriRel.FieldCtrls.eField.UCM_31B_0_08;
+            this.fieldReadOnlyTextBox20.Field = FieldCtrls.eField.UCM_31B_0_08;
             this.fieldReadOnlyTextBox20.Location = new System.Drawing.Point(61, 419);
             this.fieldReadOnlyTextBox20.Name = "fieldReadOnlyTextBox20";
             this.fieldReadOnlyTextBox20.ReadOnly = true;
@@ -199,8 +199,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox19.Enabled = false;
-            this.fieldInfoTextBox19.Field = NorriRel.FieldCtrls.eField.UCM_31A_0_08;
-            this.fieldInfoTextBox19.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox19.Field = FieldCtrls.eField.UCM_31A_0_08;
+            this.fieldInfoTextBox19.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox19.Location = new System.Drawing.Point(227, 389);
             this.fieldInfoTextBox19.Name = "fieldInfoTextBox19";
             this.fieldInfoTextBox19.ReadOnly = true;
@@ -212,7 +212,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox19
             // 
             this.fieldReadOnlyTextBox19.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox19.Field = NorriRel.FieldCtrls.eField.UCM_31A_0_08;
+            this.fieldReadOnlyTextBox19.Field = FieldCtrls.eField.UCM_31A_0_08;
             this.fieldReadOnlyTextBox19.Location = new System.Drawing.Point(61, 391);
             this.fieldReadOnlyTextBox19.Name = "fieldReadOnlyTextBox19";
             this.fieldReadOnlyTextBox19.ReadOnly = true;
@@ -225,8 +225,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox18.Enabled = false;
-            this.fieldInfoTextBox18.Field = NorriRel.FieldCtrls.eField.UCM_319_0_08;
-            this.fieldInfoTextBox18.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox18.Field = FieldCtrls.eField.UCM_319_0_08;
+            this.fieldInfoTextBox18.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox18.Location = new System.Drawing.Point(227, 362);
             this.fieldInfoTextBox18.Name = "fieldInfoTextBox18";
             this.fieldInfoTextBox18.ReadOnly = true;
@@ -238,7 +238,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox18
             // 
             this.fieldReadOnlyTextBox18.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox18.Field = NorriRel.FieldCtrls.eField.UCM_319_0_08;
+            this.fieldReadOnlyTextBox18.Field = FieldCtrls.eField.UCM_319_0_08;
             this.fieldReadOnlyTextBox18.Location = new System.Drawing.Point(61, 364);
             this.fieldReadOnlyTextBox18.Name = "fieldReadOnlyTextBox18";
             this.fieldReadOnlyTextBox18.ReadOnly = true;
@@ -251,8 +251,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox17.Enabled = false;
-            this.fieldInfoTextBox17.Field = NorriRel.FieldCtrls.eField.UCM_318_0_08;
-            this.fieldInfoTextBox17.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox17.Field = FieldCtrls.eField.UCM_318_0_08;
+            this.fieldInfoTextBox17.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox17.Location = new System.Drawing.Point(227, 335);
             this.fieldInfoTextBox17.Name = "fieldInfoTextBox17";
             this.fieldInfoTextBox17.ReadOnly = true;
@@ -264,7 +264,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox17
             // 
             this.fieldReadOnlyTextBox17.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox17.Field = NorriRel.FieldCtrls.eField.UCM_318_0_08;
+            this.fieldReadOnlyTextBox17.Field = FieldCtrls.eField.UCM_318_0_08;
             this.fieldReadOnlyTextBox17.Location = new System.Drawing.Point(61, 337);
             this.fieldReadOnlyTextBox17.Name = "fieldReadOnlyTextBox17";
             this.fieldReadOnlyTextBox17.ReadOnly = true;
@@ -277,8 +277,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox16.Enabled = false;
-            this.fieldInfoTextBox16.Field = NorriRel.FieldCtrls.eField.UCM_317_0_08;
-            this.fieldInfoTextBox16.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox16.Field = FieldCtrls.eField.UCM_317_0_08;
+            this.fieldInfoTextBox16.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox16.Location = new System.Drawing.Point(227, 306);
             this.fieldInfoTextBox16.Name = "fieldInfoTextBox16";
             this.fieldInfoTextBox16.ReadOnly = true;
@@ -290,7 +290,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox16
             // 
             this.fieldReadOnlyTextBox16.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox16.Field = NorriRel.FieldCtrls.eField.UCM_317_0_08;
+            this.fieldReadOnlyTextBox16.Field = FieldCtrls.eField.UCM_317_0_08;
             this.fieldReadOnlyTextBox16.Location = new System.Drawing.Point(61, 308);
             this.fieldReadOnlyTextBox16.Name = "fieldReadOnlyTextBox16";
             this.fieldReadOnlyTextBox16.ReadOnly = true;
@@ -303,8 +303,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox15.Enabled = false;
-            this.fieldInfoTextBox15.Field = NorriRel.FieldCtrls.eField.UCM_316_0_08;
-            this.fieldInfoTextBox15.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox15.Field = FieldCtrls.eField.UCM_316_0_08;
+            this.fieldInfoTextBox15.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox15.Location = new System.Drawing.Point(227, 278);
             this.fieldInfoTextBox15.Name = "fieldInfoTextBox15";
             this.fieldInfoTextBox15.ReadOnly = true;
@@ -316,7 +316,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox15
             // 
             this.fieldReadOnlyTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox15.Field = NorriRel.FieldCtrls.eField.UCM_316_0_08;
+            this.fieldReadOnlyTextBox15.Field = FieldCtrls.eField.UCM_316_0_08;
             this.fieldReadOnlyTextBox15.Location = new System.Drawing.Point(61, 280);
             this.fieldReadOnlyTextBox15.Name = "fieldReadOnlyTextBox15";
             this.fieldReadOnlyTextBox15.ReadOnly = true;
@@ -329,8 +329,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox14.Enabled = false;
-            this.fieldInfoTextBox14.Field = NorriRel.FieldCtrls.eField.UCM_315_0_08;
-            this.fieldInfoTextBox14.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox14.Field = FieldCtrls.eField.UCM_315_0_08;
+            this.fieldInfoTextBox14.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox14.Location = new System.Drawing.Point(227, 249);
             this.fieldInfoTextBox14.Name = "fieldInfoTextBox14";
             this.fieldInfoTextBox14.ReadOnly = true;
@@ -342,7 +342,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox14
             // 
             this.fieldReadOnlyTextBox14.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox14.Field = NorriRel.FieldCtrls.eField.UCM_315_0_08;
+            this.fieldReadOnlyTextBox14.Field = FieldCtrls.eField.UCM_315_0_08;
             this.fieldReadOnlyTextBox14.Location = new System.Drawing.Point(61, 251);
             this.fieldReadOnlyTextBox14.Name = "fieldReadOnlyTextBox14";
             this.fieldReadOnlyTextBox14.ReadOnly = true;
@@ -355,8 +355,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox13.Enabled = false;
-            this.fieldInfoTextBox13.Field = NorriRel.FieldCtrls.eField.UCM_314_0_08;
-            this.fieldInfoTextBox13.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox13.Field = FieldCtrls.eField.UCM_314_0_08;
+            this.fieldInfoTextBox13.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox13.Location = new System.Drawing.Point(227, 222);
             this.fieldInfoTextBox13.Name = "fieldInfoTextBox13";
             this.fieldInfoTextBox13.ReadOnly = true;
@@ -368,7 +368,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox13
             // 
             this.fieldReadOnlyTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox13.Field = NorriRel.FieldCtrls.eField.UCM_314_0_08;
+            this.fieldReadOnlyTextBox13.Field = FieldCtrls.eField.UCM_314_0_08;
             this.fieldReadOnlyTextBox13.Location = new System.Drawing.Point(61, 224);
             this.fieldReadOnlyTextBox13.Name = "fieldReadOnlyTextBox13";
             this.fieldReadOnlyTextBox13.ReadOnly = true;
@@ -381,8 +381,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox12.Enabled = false;
-            this.fieldInfoTextBox12.Field = NorriRel.FieldCtrls.eField.UCM_31D_0_09;
-            this.fieldInfoTextBox12.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox12.Field = FieldCtrls.eField.UCM_31D_0_09;
+            this.fieldInfoTextBox12.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox12.Location = new System.Drawing.Point(593, 207);
             this.fieldInfoTextBox12.Name = "fieldInfoTextBox12";
             this.fieldInfoTextBox12.ReadOnly = true;
@@ -394,7 +394,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox12
             // 
             this.fieldReadOnlyTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox12.Field = NorriRel.FieldCtrls.eField.UCM_31D_0_09;
+            this.fieldReadOnlyTextBox12.Field = FieldCtrls.eField.UCM_31D_0_09;
             this.fieldReadOnlyTextBox12.Location = new System.Drawing.Point(366, 209);
             this.fieldReadOnlyTextBox12.Name = "fieldReadOnlyTextBox12";
             this.fieldReadOnlyTextBox12.ReadOnly = true;
@@ -407,8 +407,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox11.Enabled = false;
-            this.fieldInfoTextBox11.Field = NorriRel.FieldCtrls.eField.UCM_312_0_08;
-            this.fieldInfoTextBox11.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox11.Field = FieldCtrls.eField.UCM_312_0_08;
+            this.fieldInfoTextBox11.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox11.Location = new System.Drawing.Point(227, 182);
             this.fieldInfoTextBox11.Name = "fieldInfoTextBox11";
             this.fieldInfoTextBox11.ReadOnly = true;
@@ -420,7 +420,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox11
             // 
             this.fieldReadOnlyTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox11.Field = NorriRel.FieldCtrls.eField.UCM_312_0_08;
+            this.fieldReadOnlyTextBox11.Field = FieldCtrls.eField.UCM_312_0_08;
             this.fieldReadOnlyTextBox11.Location = new System.Drawing.Point(61, 184);
             this.fieldReadOnlyTextBox11.Name = "fieldReadOnlyTextBox11";
             this.fieldReadOnlyTextBox11.ReadOnly = true;
@@ -433,8 +433,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox9.Enabled = false;
-            this.fieldInfoTextBox9.Field = NorriRel.FieldCtrls.eField.UCM_308_0_08;
-            this.fieldInfoTextBox9.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox9.Field = FieldCtrls.eField.UCM_308_0_08;
+            this.fieldInfoTextBox9.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox9.Location = new System.Drawing.Point(227, 140);
             this.fieldInfoTextBox9.Name = "fieldInfoTextBox9";
             this.fieldInfoTextBox9.ReadOnly = true;
@@ -446,7 +446,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox9
             // 
             this.fieldReadOnlyTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox9.Field = NorriRel.FieldCtrls.eField.UCM_308_0_08;
+            this.fieldReadOnlyTextBox9.Field = FieldCtrls.eField.UCM_308_0_08;
             this.fieldReadOnlyTextBox9.Location = new System.Drawing.Point(61, 142);
             this.fieldReadOnlyTextBox9.Name = "fieldReadOnlyTextBox9";
             this.fieldReadOnlyTextBox9.ReadOnly = true;
@@ -459,8 +459,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox8.Enabled = false;
-            this.fieldInfoTextBox8.Field = NorriRel.FieldCtrls.eField.UCM_307_0_08;
-            this.fieldInfoTextBox8.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox8.Field = FieldCtrls.eField.UCM_307_0_08;
+            this.fieldInfoTextBox8.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox8.Location = new System.Drawing.Point(227, 112);
             this.fieldInfoTextBox8.Name = "fieldInfoTextBox8";
             this.fieldInfoTextBox8.ReadOnly = true;
@@ -472,7 +472,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox8
             // 
             this.fieldReadOnlyTextBox8.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox8.Field = NorriRel.FieldCtrls.eField.UCM_307_0_08;
+            this.fieldReadOnlyTextBox8.Field = FieldCtrls.eField.UCM_307_0_08;
             this.fieldReadOnlyTextBox8.Location = new System.Drawing.Point(61, 114);
             this.fieldReadOnlyTextBox8.Name = "fieldReadOnlyTextBox8";
             this.fieldReadOnlyTextBox8.ReadOnly = true;
@@ -485,8 +485,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox7.Enabled = false;
-            this.fieldInfoTextBox7.Field = NorriRel.FieldCtrls.eField.UCM_306_0_08;
-            this.fieldInfoTextBox7.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox7.Field = FieldCtrls.eField.UCM_306_0_08;
+            this.fieldInfoTextBox7.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox7.Location = new System.Drawing.Point(227, 84);
             this.fieldInfoTextBox7.Name = "fieldInfoTextBox7";
             this.fieldInfoTextBox7.ReadOnly = true;
@@ -498,7 +498,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox7
             // 
             this.fieldReadOnlyTextBox7.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox7.Field = NorriRel.FieldCtrls.eField.UCM_306_0_08;
+            this.fieldReadOnlyTextBox7.Field = FieldCtrls.eField.UCM_306_0_08;
             this.fieldReadOnlyTextBox7.Location = new System.Drawing.Point(61, 86);
             this.fieldReadOnlyTextBox7.Name = "fieldReadOnlyTextBox7";
             this.fieldReadOnlyTextBox7.ReadOnly = true;
@@ -511,8 +511,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox5.Enabled = false;
-            this.fieldInfoTextBox5.Field = NorriRel.FieldCtrls.eField.UCM_309_0_04;
-            this.fieldInfoTextBox5.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox5.Field = FieldCtrls.eField.UCM_309_0_04;
+            this.fieldInfoTextBox5.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox5.Location = new System.Drawing.Point(227, 29);
             this.fieldInfoTextBox5.Name = "fieldInfoTextBox5";
             this.fieldInfoTextBox5.ReadOnly = true;
@@ -524,7 +524,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox5
             // 
             this.fieldReadOnlyTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox5.Field = NorriRel.FieldCtrls.eField.UCM_309_0_04;
+            this.fieldReadOnlyTextBox5.Field = FieldCtrls.eField.UCM_309_0_04;
             this.fieldReadOnlyTextBox5.Location = new System.Drawing.Point(61, 31);
             this.fieldReadOnlyTextBox5.Name = "fieldReadOnlyTextBox5";
             this.fieldReadOnlyTextBox5.ReadOnly = true;
@@ -537,8 +537,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox4.Enabled = false;
-            this.fieldInfoTextBox4.Field = NorriRel.FieldCtrls.eField.UCM_304_1_01;
-            this.fieldInfoTextBox4.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox4.Field = FieldCtrls.eField.UCM_304_1_01;
+            this.fieldInfoTextBox4.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox4.Location = new System.Drawing.Point(593, 84);
             this.fieldInfoTextBox4.Name = "fieldInfoTextBox4";
             this.fieldInfoTextBox4.ReadOnly = true;
@@ -550,7 +550,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox4
             // 
             this.fieldReadOnlyTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox4.Field = NorriRel.FieldCtrls.eField.UCM_304_1_01;
+            this.fieldReadOnlyTextBox4.Field = FieldCtrls.eField.UCM_304_1_01;
             this.fieldReadOnlyTextBox4.Location = new System.Drawing.Point(410, 86);
             this.fieldReadOnlyTextBox4.Name = "fieldReadOnlyTextBox4";
             this.fieldReadOnlyTextBox4.ReadOnly = true;
@@ -563,8 +563,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox3.Enabled = false;
-            this.fieldInfoTextBox3.Field = NorriRel.FieldCtrls.eField.UCM_310_0_10;
-            this.fieldInfoTextBox3.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox3.Field = FieldCtrls.eField.UCM_310_0_10;
+            this.fieldInfoTextBox3.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox3.Location = new System.Drawing.Point(593, 166);
             this.fieldInfoTextBox3.Name = "fieldInfoTextBox3";
             this.fieldInfoTextBox3.ReadOnly = true;
@@ -576,7 +576,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.UCM_310_0_10;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.UCM_310_0_10;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(410, 168);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
@@ -589,8 +589,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox2.Enabled = false;
-            this.fieldInfoTextBox2.Field = NorriRel.FieldCtrls.eField.UCM_30E_0_10;
-            this.fieldInfoTextBox2.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox2.Field = FieldCtrls.eField.UCM_30E_0_10;
+            this.fieldInfoTextBox2.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox2.Location = new System.Drawing.Point(593, 138);
             this.fieldInfoTextBox2.Name = "fieldInfoTextBox2";
             this.fieldInfoTextBox2.ReadOnly = true;
@@ -602,7 +602,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox2
             // 
             this.fieldReadOnlyTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox2.Field = NorriRel.FieldCtrls.eField.UCM_30E_0_10;
+            this.fieldReadOnlyTextBox2.Field = FieldCtrls.eField.UCM_30E_0_10;
             this.fieldReadOnlyTextBox2.Location = new System.Drawing.Point(410, 140);
             this.fieldReadOnlyTextBox2.Name = "fieldReadOnlyTextBox2";
             this.fieldReadOnlyTextBox2.ReadOnly = true;
@@ -615,8 +615,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox1.Enabled = false;
-            this.fieldInfoTextBox1.Field = NorriRel.FieldCtrls.eField.UCM_30C_0_10;
-            this.fieldInfoTextBox1.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox1.Field = FieldCtrls.eField.UCM_30C_0_10;
+            this.fieldInfoTextBox1.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox1.Location = new System.Drawing.Point(593, 110);
             this.fieldInfoTextBox1.Name = "fieldInfoTextBox1";
             this.fieldInfoTextBox1.ReadOnly = true;
@@ -628,7 +628,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.UCM_30C_0_10;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.UCM_30C_0_10;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(410, 112);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -641,8 +641,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox24.Enabled = false;
-            this.fieldInfoTextBox24.Field = NorriRel.FieldCtrls.eField.UCM_31F_0_08;
-            this.fieldInfoTextBox24.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox24.Field = FieldCtrls.eField.UCM_31F_0_08;
+            this.fieldInfoTextBox24.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox24.Location = new System.Drawing.Point(593, 364);
             this.fieldInfoTextBox24.Name = "fieldInfoTextBox24";
             this.fieldInfoTextBox24.ReadOnly = true;
@@ -654,7 +654,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox24
             // 
             this.fieldReadOnlyTextBox24.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox24.Field = NorriRel.FieldCtrls.eField.UCM_31F_0_08;
+            this.fieldReadOnlyTextBox24.Field = FieldCtrls.eField.UCM_31F_0_08;
             this.fieldReadOnlyTextBox24.Location = new System.Drawing.Point(410, 366);
             this.fieldReadOnlyTextBox24.Name = "fieldReadOnlyTextBox24";
             this.fieldReadOnlyTextBox24.ReadOnly = true;
@@ -678,8 +678,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox6.Enabled = false;
-            this.fieldInfoTextBox6.Field = NorriRel.FieldCtrls.eField.UCM_30B_0_01;
-            this.fieldInfoTextBox6.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox6.Field = FieldCtrls.eField.UCM_30B_0_01;
+            this.fieldInfoTextBox6.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox6.Location = new System.Drawing.Point(593, 278);
             this.fieldInfoTextBox6.Name = "fieldInfoTextBox6";
             this.fieldInfoTextBox6.ReadOnly = true;
@@ -691,7 +691,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox6
             // 
             this.fieldReadOnlyTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox6.Field = NorriRel.FieldCtrls.eField.UCM_30B_0_01;
+            this.fieldReadOnlyTextBox6.Field = FieldCtrls.eField.UCM_30B_0_01;
             this.fieldReadOnlyTextBox6.Location = new System.Drawing.Point(410, 280);
             this.fieldReadOnlyTextBox6.Name = "fieldReadOnlyTextBox6";
             this.fieldReadOnlyTextBox6.ReadOnly = true;
@@ -704,8 +704,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox10.Enabled = false;
-            this.fieldInfoTextBox10.Field = NorriRel.FieldCtrls.eField.UCM_320_0_01;
-            this.fieldInfoTextBox10.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox10.Field = FieldCtrls.eField.UCM_320_0_01;
+            this.fieldInfoTextBox10.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox10.Location = new System.Drawing.Point(593, 307);
             this.fieldInfoTextBox10.Name = "fieldInfoTextBox10";
             this.fieldInfoTextBox10.ReadOnly = true;
@@ -717,7 +717,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox10
             // 
             this.fieldReadOnlyTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox10.Field = NorriRel.FieldCtrls.eField.UCM_320_0_01;
+            this.fieldReadOnlyTextBox10.Field = FieldCtrls.eField.UCM_320_0_01;
             this.fieldReadOnlyTextBox10.Location = new System.Drawing.Point(410, 309);
             this.fieldReadOnlyTextBox10.Name = "fieldReadOnlyTextBox10";
             this.fieldReadOnlyTextBox10.ReadOnly = true;
@@ -730,8 +730,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox22.Enabled = false;
-            this.fieldInfoTextBox22.Field = NorriRel.FieldCtrls.eField.UCM_321_0_08;
-            this.fieldInfoTextBox22.InfoType = NorriRel.FieldCtrls.eInfoType.Hex;
+            this.fieldInfoTextBox22.Field = FieldCtrls.eField.UCM_321_0_08;
+            this.fieldInfoTextBox22.InfoType = FieldCtrls.eInfoType.Hex;
             this.fieldInfoTextBox22.Location = new System.Drawing.Point(593, 335);
             this.fieldInfoTextBox22.Name = "fieldInfoTextBox22";
             this.fieldInfoTextBox22.ReadOnly = true;
@@ -743,7 +743,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox22
             // 
             this.fieldReadOnlyTextBox22.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox22.Field = NorriRel.FieldCtrls.eField.UCM_321_0_08;
+            this.fieldReadOnlyTextBox22.Field = FieldCtrls.eField.UCM_321_0_08;
             this.fieldReadOnlyTextBox22.Location = new System.Drawing.Point(410, 337);
             this.fieldReadOnlyTextBox22.Name = "fieldReadOnlyTextBox22";
             this.fieldReadOnlyTextBox22.ReadOnly = true;
@@ -756,8 +756,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox23.Enabled = false;
-            this.fieldInfoTextBox23.Field = NorriRel.FieldCtrls.eField.UCM_30A_0_01;
-            this.fieldInfoTextBox23.InfoType = NorriRel.FieldCtrls.eInfoType.Value;
+            this.fieldInfoTextBox23.Field = FieldCtrls.eField.UCM_30A_0_01;
+            this.fieldInfoTextBox23.InfoType = FieldCtrls.eInfoType.Value;
             this.fieldInfoTextBox23.Location = new System.Drawing.Point(593, 249);
             this.fieldInfoTextBox23.Name = "fieldInfoTextBox23";
             this.fieldInfoTextBox23.ReadOnly = true;
@@ -769,7 +769,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox23
             // 
             this.fieldReadOnlyTextBox23.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox23.Field = NorriRel.FieldCtrls.eField.UCM_30A_0_01;
+            this.fieldReadOnlyTextBox23.Field = FieldCtrls.eField.UCM_30A_0_01;
             this.fieldReadOnlyTextBox23.Location = new System.Drawing.Point(410, 251);
             this.fieldReadOnlyTextBox23.Name = "fieldReadOnlyTextBox23";
             this.fieldReadOnlyTextBox23.ReadOnly = true;
@@ -843,55 +843,55 @@ namespace NorriRel.TabPages
         /// no value here are never declared.
         /// </summary>
         private System.ComponentModel.IContainer components;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox1;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox2;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox3;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox4;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox4;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox5;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox5;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox7;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox7;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox8;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox8;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox9;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox9;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox11;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox11;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox12;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox12;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox13;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox13;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox14;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox14;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox15;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox15;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox16;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox16;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox17;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox17;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox18;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox18;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox19;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox19;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox20;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox20;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox21;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox21;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox24;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox24;
-        private NorriRel.FieldCtrls.ActionButton updateValueButton;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox6;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox6;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox10;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox10;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox22;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox22;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox23;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox23;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox1;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox2;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox3;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox4;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox4;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox5;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox5;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox7;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox7;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox8;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox8;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox9;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox9;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox11;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox11;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox12;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox12;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox13;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox13;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox14;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox14;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox15;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox15;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox16;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox16;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox17;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox17;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox18;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox18;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox19;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox19;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox20;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox20;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox21;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox21;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox24;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox24;
+        private FieldCtrls.ActionButton updateValueButton;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox6;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox6;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox10;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox10;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox22;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox22;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox23;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox23;
 
         #endregion
     }

@@ -54,7 +54,7 @@ namespace NorriRel.TabPages
 			this.cmbOsdDisplayCtrl_2 = new NorriRel.ComboBoxInitIndex();
 			this.cmbOsdDisplayCtrl_0 = new NorriRel.ComboBoxInitIndex();
 			this.cmbCharPositionCtrl_0 = new NorriRel.ComboBoxInitIndex();
-			this.txtBoxHexOSD = new NorriRel.TextBoxHex();
+			this.txtBoxHexOSD = new NorriRel.TabPages.TextBoxHex();
 			this.btnOSDCtrl1 = new System.Windows.Forms.Button();
 			this.btnOSDCtrl6 = new System.Windows.Forms.Button();
 			this.btnOSDCtrl0 = new System.Windows.Forms.Button();

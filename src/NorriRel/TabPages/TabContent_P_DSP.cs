@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorriRel.FieldCtrls;
+using FieldCtrls;
 
 namespace NorriRel.TabPages
 {
@@ -268,88 +268,88 @@ namespace NorriRel.TabPages
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TabContent_P_DSP));
             this.groupBoxALC = new System.Windows.Forms.GroupBox();
-            this.fieldTrackBar19 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox19 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown19 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar18 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox17 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown17 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar17 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox16 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown16 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar16 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox18 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown18 = new NorriRel.FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar19 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox19 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown19 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar18 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox17 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown17 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar17 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox16 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown16 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar16 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox18 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown18 = new FieldCtrls.FieldNumericUpDown();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.fieldInfoTextBox21 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldInfoTextBox22 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldReadOnlyTextBox35 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar30 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown35 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox36 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar31 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown36 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox37 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar32 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown37 = new NorriRel.FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox21 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldInfoTextBox22 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldReadOnlyTextBox35 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar30 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown35 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox36 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar31 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown36 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox37 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar32 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown37 = new FieldCtrls.FieldNumericUpDown();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.displayMatrix4 = new NorriRel.FieldCtrls.DisplayMatrix();
-            this.displayMatrix3 = new NorriRel.FieldCtrls.DisplayMatrix();
-            this.fieldTrackBar1 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown1 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar7 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown8 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox5 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar9 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown9 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox6 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.displayMatrix4 = new FieldCtrls.DisplayMatrix();
+            this.displayMatrix3 = new FieldCtrls.DisplayMatrix();
+            this.fieldTrackBar1 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown1 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar7 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown8 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox5 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar9 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown9 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox6 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.actionButton = new NorriRel.FieldCtrls.ActionButton();
-            this.displayMatrix2 = new NorriRel.FieldCtrls.DisplayMatrix();
-            this.displayMatrix1 = new NorriRel.FieldCtrls.DisplayMatrix();
-            this.fieldTrackBar13 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown13 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox13 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar14 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown14 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox14 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar15 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown15 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox15 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.actionButton = new FieldCtrls.ActionButton();
+            this.displayMatrix2 = new FieldCtrls.DisplayMatrix();
+            this.displayMatrix1 = new FieldCtrls.DisplayMatrix();
+            this.fieldTrackBar13 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown13 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox13 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar14 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown14 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox14 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar15 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown15 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox15 = new FieldCtrls.FieldReadOnlyTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.fieldTrackBar10 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown10 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox7 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar11 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown11 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox8 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar12 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown12 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox9 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar10 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown10 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox7 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar11 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown11 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox8 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar12 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown12 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox9 = new FieldCtrls.FieldReadOnlyTextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.fieldTrackBar2 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown2 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox2 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar3 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown3 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar8 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown4 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox4 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar2 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown2 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox2 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar3 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown3 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar8 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown4 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox4 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.fieldInfoTextBox2 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldInfoTextBox1 = new NorriRel.FieldCtrls.FieldInfoTextBox();
+            this.fieldInfoTextBox2 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldInfoTextBox1 = new FieldCtrls.FieldInfoTextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.fieldTrackBar6 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown7 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox12 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar5 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown6 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox11 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar4 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown5 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox10 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar6 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown7 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox12 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar5 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown6 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox11 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar4 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown5 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox10 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBoxALC.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldTrackBar19)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown19)).BeginInit();
@@ -430,7 +430,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar19.AutoSize = false;
             this.fieldTrackBar19.Enabled = false;
-            this.fieldTrackBar19.Field = NorriRel.FieldCtrls.eField.DSP_08F_0_06;
+            this.fieldTrackBar19.Field = FieldCtrls.eField.DSP_08F_0_06;
             this.fieldTrackBar19.LargeChange = 3;
             this.fieldTrackBar19.Location = new System.Drawing.Point(342, 132);
             this.fieldTrackBar19.Maximum = 63;
@@ -442,7 +442,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox19
             // 
             this.fieldReadOnlyTextBox19.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox19.Field = NorriRel.FieldCtrls.eField.DSP_08F_0_06;
+            this.fieldReadOnlyTextBox19.Field = FieldCtrls.eField.DSP_08F_0_06;
             this.fieldReadOnlyTextBox19.Location = new System.Drawing.Point(26, 134);
             this.fieldReadOnlyTextBox19.Name = "fieldReadOnlyTextBox19";
             this.fieldReadOnlyTextBox19.ReadOnly = true;
@@ -454,7 +454,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown19
             // 
             this.fieldNumericUpDown19.Enabled = false;
-            this.fieldNumericUpDown19.Field = NorriRel.FieldCtrls.eField.DSP_08F_0_06;
+            this.fieldNumericUpDown19.Field = FieldCtrls.eField.DSP_08F_0_06;
             this.fieldNumericUpDown19.Location = new System.Drawing.Point(681, 132);
             this.fieldNumericUpDown19.Maximum = new decimal(new int[] {
             63,
@@ -471,7 +471,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar18.AutoSize = false;
             this.fieldTrackBar18.Enabled = false;
-            this.fieldTrackBar18.Field = NorriRel.FieldCtrls.eField.DSP_08E_0_06;
+            this.fieldTrackBar18.Field = FieldCtrls.eField.DSP_08E_0_06;
             this.fieldTrackBar18.LargeChange = 3;
             this.fieldTrackBar18.Location = new System.Drawing.Point(342, 59);
             this.fieldTrackBar18.Maximum = 63;
@@ -483,7 +483,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox17
             // 
             this.fieldReadOnlyTextBox17.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox17.Field = NorriRel.FieldCtrls.eField.DSP_08E_0_06;
+            this.fieldReadOnlyTextBox17.Field = FieldCtrls.eField.DSP_08E_0_06;
             this.fieldReadOnlyTextBox17.Location = new System.Drawing.Point(26, 61);
             this.fieldReadOnlyTextBox17.Name = "fieldReadOnlyTextBox17";
             this.fieldReadOnlyTextBox17.ReadOnly = true;
@@ -495,7 +495,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown17
             // 
             this.fieldNumericUpDown17.Enabled = false;
-            this.fieldNumericUpDown17.Field = NorriRel.FieldCtrls.eField.DSP_08E_0_06;
+            this.fieldNumericUpDown17.Field = FieldCtrls.eField.DSP_08E_0_06;
             this.fieldNumericUpDown17.Location = new System.Drawing.Point(681, 59);
             this.fieldNumericUpDown17.Maximum = new decimal(new int[] {
             63,
@@ -512,7 +512,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar17.AutoSize = false;
             this.fieldTrackBar17.Enabled = false;
-            this.fieldTrackBar17.Field = NorriRel.FieldCtrls.eField.DSP_08C_0_10;
+            this.fieldTrackBar17.Field = FieldCtrls.eField.DSP_08C_0_10;
             this.fieldTrackBar17.LargeChange = 35;
             this.fieldTrackBar17.Location = new System.Drawing.Point(342, 104);
             this.fieldTrackBar17.Maximum = 561;
@@ -525,7 +525,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox16
             // 
             this.fieldReadOnlyTextBox16.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox16.Field = NorriRel.FieldCtrls.eField.DSP_08C_0_10;
+            this.fieldReadOnlyTextBox16.Field = FieldCtrls.eField.DSP_08C_0_10;
             this.fieldReadOnlyTextBox16.Location = new System.Drawing.Point(26, 106);
             this.fieldReadOnlyTextBox16.Name = "fieldReadOnlyTextBox16";
             this.fieldReadOnlyTextBox16.ReadOnly = true;
@@ -537,7 +537,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown16
             // 
             this.fieldNumericUpDown16.Enabled = false;
-            this.fieldNumericUpDown16.Field = NorriRel.FieldCtrls.eField.DSP_08C_0_10;
+            this.fieldNumericUpDown16.Field = FieldCtrls.eField.DSP_08C_0_10;
             this.fieldNumericUpDown16.Location = new System.Drawing.Point(681, 104);
             this.fieldNumericUpDown16.Maximum = new decimal(new int[] {
             561,
@@ -554,7 +554,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar16.AutoSize = false;
             this.fieldTrackBar16.Enabled = false;
-            this.fieldTrackBar16.Field = NorriRel.FieldCtrls.eField.DSP_08A_0_10;
+            this.fieldTrackBar16.Field = FieldCtrls.eField.DSP_08A_0_10;
             this.fieldTrackBar16.LargeChange = 35;
             this.fieldTrackBar16.Location = new System.Drawing.Point(342, 31);
             this.fieldTrackBar16.Maximum = 561;
@@ -567,7 +567,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox18
             // 
             this.fieldReadOnlyTextBox18.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox18.Field = NorriRel.FieldCtrls.eField.DSP_08A_0_10;
+            this.fieldReadOnlyTextBox18.Field = FieldCtrls.eField.DSP_08A_0_10;
             this.fieldReadOnlyTextBox18.Location = new System.Drawing.Point(26, 31);
             this.fieldReadOnlyTextBox18.Name = "fieldReadOnlyTextBox18";
             this.fieldReadOnlyTextBox18.ReadOnly = true;
@@ -579,7 +579,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown18
             // 
             this.fieldNumericUpDown18.Enabled = false;
-            this.fieldNumericUpDown18.Field = NorriRel.FieldCtrls.eField.DSP_08A_0_10;
+            this.fieldNumericUpDown18.Field = FieldCtrls.eField.DSP_08A_0_10;
             this.fieldNumericUpDown18.Location = new System.Drawing.Point(681, 29);
             this.fieldNumericUpDown18.Maximum = new decimal(new int[] {
             561,
@@ -616,8 +616,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox21.Enabled = false;
-            this.fieldInfoTextBox21.Field = NorriRel.FieldCtrls.eField.DSP_14A_4_04;
-            this.fieldInfoTextBox21.InfoType = NorriRel.FieldCtrls.eInfoType.UNSIGNED_1_3;
+            this.fieldInfoTextBox21.Field = FieldCtrls.eField.DSP_14A_4_04;
+            this.fieldInfoTextBox21.InfoType = FieldCtrls.eInfoType.UNSIGNED_1_3;
             this.fieldInfoTextBox21.Location = new System.Drawing.Point(703, 61);
             this.fieldInfoTextBox21.Name = "fieldInfoTextBox21";
             this.fieldInfoTextBox21.ReadOnly = true;
@@ -630,8 +630,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox22.Enabled = false;
-            this.fieldInfoTextBox22.Field = NorriRel.FieldCtrls.eField.DSP_14A_0_04;
-            this.fieldInfoTextBox22.InfoType = NorriRel.FieldCtrls.eInfoType.UNSIGNED_1_3;
+            this.fieldInfoTextBox22.Field = FieldCtrls.eField.DSP_14A_0_04;
+            this.fieldInfoTextBox22.InfoType = FieldCtrls.eInfoType.UNSIGNED_1_3;
             this.fieldInfoTextBox22.Location = new System.Drawing.Point(703, 27);
             this.fieldInfoTextBox22.Name = "fieldInfoTextBox22";
             this.fieldInfoTextBox22.ReadOnly = true;
@@ -643,7 +643,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox35
             // 
             this.fieldReadOnlyTextBox35.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox35.Field = NorriRel.FieldCtrls.eField.DSP_14B_0_06;
+            this.fieldReadOnlyTextBox35.Field = FieldCtrls.eField.DSP_14B_0_06;
             this.fieldReadOnlyTextBox35.Location = new System.Drawing.Point(22, 95);
             this.fieldReadOnlyTextBox35.Name = "fieldReadOnlyTextBox35";
             this.fieldReadOnlyTextBox35.ReadOnly = true;
@@ -656,7 +656,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar30.AutoSize = false;
             this.fieldTrackBar30.Enabled = false;
-            this.fieldTrackBar30.Field = NorriRel.FieldCtrls.eField.DSP_14B_0_06;
+            this.fieldTrackBar30.Field = FieldCtrls.eField.DSP_14B_0_06;
             this.fieldTrackBar30.LargeChange = 3;
             this.fieldTrackBar30.Location = new System.Drawing.Point(253, 93);
             this.fieldTrackBar30.Maximum = 63;
@@ -669,7 +669,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown35
             // 
             this.fieldNumericUpDown35.Enabled = false;
-            this.fieldNumericUpDown35.Field = NorriRel.FieldCtrls.eField.DSP_14B_0_06;
+            this.fieldNumericUpDown35.Field = FieldCtrls.eField.DSP_14B_0_06;
             this.fieldNumericUpDown35.Location = new System.Drawing.Point(627, 93);
             this.fieldNumericUpDown35.Maximum = new decimal(new int[] {
             63,
@@ -685,7 +685,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox36
             // 
             this.fieldReadOnlyTextBox36.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox36.Field = NorriRel.FieldCtrls.eField.DSP_14A_4_04;
+            this.fieldReadOnlyTextBox36.Field = FieldCtrls.eField.DSP_14A_4_04;
             this.fieldReadOnlyTextBox36.Location = new System.Drawing.Point(23, 63);
             this.fieldReadOnlyTextBox36.Name = "fieldReadOnlyTextBox36";
             this.fieldReadOnlyTextBox36.ReadOnly = true;
@@ -698,7 +698,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar31.AutoSize = false;
             this.fieldTrackBar31.Enabled = false;
-            this.fieldTrackBar31.Field = NorriRel.FieldCtrls.eField.DSP_14A_4_04;
+            this.fieldTrackBar31.Field = FieldCtrls.eField.DSP_14A_4_04;
             this.fieldTrackBar31.LargeChange = 2;
             this.fieldTrackBar31.Location = new System.Drawing.Point(253, 60);
             this.fieldTrackBar31.Maximum = 15;
@@ -711,7 +711,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown36
             // 
             this.fieldNumericUpDown36.Enabled = false;
-            this.fieldNumericUpDown36.Field = NorriRel.FieldCtrls.eField.DSP_14A_4_04;
+            this.fieldNumericUpDown36.Field = FieldCtrls.eField.DSP_14A_4_04;
             this.fieldNumericUpDown36.Location = new System.Drawing.Point(627, 60);
             this.fieldNumericUpDown36.Maximum = new decimal(new int[] {
             15,
@@ -727,7 +727,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox37
             // 
             this.fieldReadOnlyTextBox37.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox37.Field = NorriRel.FieldCtrls.eField.DSP_14A_0_04;
+            this.fieldReadOnlyTextBox37.Field = FieldCtrls.eField.DSP_14A_0_04;
             this.fieldReadOnlyTextBox37.Location = new System.Drawing.Point(22, 29);
             this.fieldReadOnlyTextBox37.Name = "fieldReadOnlyTextBox37";
             this.fieldReadOnlyTextBox37.ReadOnly = true;
@@ -740,7 +740,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar32.AutoSize = false;
             this.fieldTrackBar32.Enabled = false;
-            this.fieldTrackBar32.Field = NorriRel.FieldCtrls.eField.DSP_14A_0_04;
+            this.fieldTrackBar32.Field = FieldCtrls.eField.DSP_14A_0_04;
             this.fieldTrackBar32.LargeChange = 2;
             this.fieldTrackBar32.Location = new System.Drawing.Point(253, 27);
             this.fieldTrackBar32.Maximum = 15;
@@ -753,7 +753,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown37
             // 
             this.fieldNumericUpDown37.Enabled = false;
-            this.fieldNumericUpDown37.Field = NorriRel.FieldCtrls.eField.DSP_14A_0_04;
+            this.fieldNumericUpDown37.Field = FieldCtrls.eField.DSP_14A_0_04;
             this.fieldNumericUpDown37.Location = new System.Drawing.Point(627, 27);
             this.fieldNumericUpDown37.Maximum = new decimal(new int[] {
             15,
@@ -788,11 +788,11 @@ namespace NorriRel.TabPages
             // 
             // displayMatrix4
             // 
-            this.displayMatrix4.Field = NorriRel.FieldCtrls.eField.DSP_13E_0_08;
-            this.displayMatrix4.FieldSub = NorriRel.FieldCtrls.eField.DSP_142_0_07;
+            this.displayMatrix4.Field = FieldCtrls.eField.DSP_13E_0_08;
+            this.displayMatrix4.FieldSub = FieldCtrls.eField.DSP_142_0_07;
             this.displayMatrix4.Image = ((System.Drawing.Image)(resources.GetObject("displayMatrix4.Image")));
             this.displayMatrix4.Location = new System.Drawing.Point(140, 242);
-            this.displayMatrix4.MatrixType = NorriRel.FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_YUV_RGB;
+            this.displayMatrix4.MatrixType = FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_YUV_RGB;
             this.displayMatrix4.Name = "displayMatrix4";
             this.displayMatrix4.Size = new System.Drawing.Size(500, 100);
             this.displayMatrix4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
@@ -801,11 +801,11 @@ namespace NorriRel.TabPages
             // 
             // displayMatrix3
             // 
-            this.displayMatrix3.Field = NorriRel.FieldCtrls.eField.DSP_13E_0_08;
-            this.displayMatrix3.FieldSub = NorriRel.FieldCtrls.eField.DSP_142_0_07;
+            this.displayMatrix3.Field = FieldCtrls.eField.DSP_13E_0_08;
+            this.displayMatrix3.FieldSub = FieldCtrls.eField.DSP_142_0_07;
             this.displayMatrix3.Image = ((System.Drawing.Image)(resources.GetObject("displayMatrix3.Image")));
             this.displayMatrix3.Location = new System.Drawing.Point(140, 134);
-            this.displayMatrix3.MatrixType = NorriRel.FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_YUV;
+            this.displayMatrix3.MatrixType = FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_YUV;
             this.displayMatrix3.Name = "displayMatrix3";
             this.displayMatrix3.Size = new System.Drawing.Size(500, 100);
             this.displayMatrix3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
@@ -816,7 +816,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar1.AutoSize = false;
             this.fieldTrackBar1.Enabled = false;
-            this.fieldTrackBar1.Field = NorriRel.FieldCtrls.eField.DSP_140_0_08;
+            this.fieldTrackBar1.Field = FieldCtrls.eField.DSP_140_0_08;
             this.fieldTrackBar1.LargeChange = 15;
             this.fieldTrackBar1.Location = new System.Drawing.Point(248, 95);
             this.fieldTrackBar1.Maximum = 255;
@@ -828,7 +828,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown1
             // 
             this.fieldNumericUpDown1.Enabled = false;
-            this.fieldNumericUpDown1.Field = NorriRel.FieldCtrls.eField.DSP_140_0_08;
+            this.fieldNumericUpDown1.Field = FieldCtrls.eField.DSP_140_0_08;
             this.fieldNumericUpDown1.Location = new System.Drawing.Point(681, 95);
             this.fieldNumericUpDown1.Maximum = new decimal(new int[] {
             255,
@@ -844,7 +844,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.DSP_140_0_08;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.DSP_140_0_08;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(26, 97);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -857,7 +857,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar7.AutoSize = false;
             this.fieldTrackBar7.Enabled = false;
-            this.fieldTrackBar7.Field = NorriRel.FieldCtrls.eField.DSP_13F_0_08;
+            this.fieldTrackBar7.Field = FieldCtrls.eField.DSP_13F_0_08;
             this.fieldTrackBar7.LargeChange = 15;
             this.fieldTrackBar7.Location = new System.Drawing.Point(248, 63);
             this.fieldTrackBar7.Maximum = 255;
@@ -869,7 +869,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown8
             // 
             this.fieldNumericUpDown8.Enabled = false;
-            this.fieldNumericUpDown8.Field = NorriRel.FieldCtrls.eField.DSP_13F_0_08;
+            this.fieldNumericUpDown8.Field = FieldCtrls.eField.DSP_13F_0_08;
             this.fieldNumericUpDown8.Location = new System.Drawing.Point(681, 63);
             this.fieldNumericUpDown8.Maximum = new decimal(new int[] {
             255,
@@ -885,7 +885,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox5
             // 
             this.fieldReadOnlyTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox5.Field = NorriRel.FieldCtrls.eField.DSP_13F_0_08;
+            this.fieldReadOnlyTextBox5.Field = FieldCtrls.eField.DSP_13F_0_08;
             this.fieldReadOnlyTextBox5.Location = new System.Drawing.Point(26, 65);
             this.fieldReadOnlyTextBox5.Name = "fieldReadOnlyTextBox5";
             this.fieldReadOnlyTextBox5.ReadOnly = true;
@@ -898,7 +898,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar9.AutoSize = false;
             this.fieldTrackBar9.Enabled = false;
-            this.fieldTrackBar9.Field = NorriRel.FieldCtrls.eField.DSP_13E_0_08;
+            this.fieldTrackBar9.Field = FieldCtrls.eField.DSP_13E_0_08;
             this.fieldTrackBar9.LargeChange = 15;
             this.fieldTrackBar9.Location = new System.Drawing.Point(248, 31);
             this.fieldTrackBar9.Maximum = 255;
@@ -910,7 +910,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown9
             // 
             this.fieldNumericUpDown9.Enabled = false;
-            this.fieldNumericUpDown9.Field = NorriRel.FieldCtrls.eField.DSP_13E_0_08;
+            this.fieldNumericUpDown9.Field = FieldCtrls.eField.DSP_13E_0_08;
             this.fieldNumericUpDown9.Location = new System.Drawing.Point(681, 31);
             this.fieldNumericUpDown9.Maximum = new decimal(new int[] {
             255,
@@ -926,7 +926,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox6
             // 
             this.fieldReadOnlyTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox6.Field = NorriRel.FieldCtrls.eField.DSP_13E_0_08;
+            this.fieldReadOnlyTextBox6.Field = FieldCtrls.eField.DSP_13E_0_08;
             this.fieldReadOnlyTextBox6.Location = new System.Drawing.Point(26, 33);
             this.fieldReadOnlyTextBox6.Name = "fieldReadOnlyTextBox6";
             this.fieldReadOnlyTextBox6.ReadOnly = true;
@@ -989,11 +989,11 @@ namespace NorriRel.TabPages
             // 
             // displayMatrix2
             // 
-            this.displayMatrix2.Field = NorriRel.FieldCtrls.eField.DSP_12C_0_10;
-            this.displayMatrix2.FieldSub = NorriRel.FieldCtrls.eField.DSP_000_0_01;
+            this.displayMatrix2.Field = FieldCtrls.eField.DSP_12C_0_10;
+            this.displayMatrix2.FieldSub = FieldCtrls.eField.DSP_000_0_01;
             this.displayMatrix2.Image = ((System.Drawing.Image)(resources.GetObject("displayMatrix2.Image")));
             this.displayMatrix2.Location = new System.Drawing.Point(140, 465);
-            this.displayMatrix2.MatrixType = NorriRel.FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_RGB;
+            this.displayMatrix2.MatrixType = FieldCtrls.DisplayMatrix.eMatrixType.RGB_2_RGB;
             this.displayMatrix2.Name = "displayMatrix2";
             this.displayMatrix2.Size = new System.Drawing.Size(500, 100);
             this.displayMatrix2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
@@ -1002,11 +1002,11 @@ namespace NorriRel.TabPages
             // 
             // displayMatrix1
             // 
-            this.displayMatrix1.Field = NorriRel.FieldCtrls.eField.DSP_12C_0_10;
-            this.displayMatrix1.FieldSub = NorriRel.FieldCtrls.eField.DSP_000_0_01;
+            this.displayMatrix1.Field = FieldCtrls.eField.DSP_12C_0_10;
+            this.displayMatrix1.FieldSub = FieldCtrls.eField.DSP_000_0_01;
             this.displayMatrix1.Image = ((System.Drawing.Image)(resources.GetObject("displayMatrix1.Image")));
             this.displayMatrix1.Location = new System.Drawing.Point(140, 357);
-            this.displayMatrix1.MatrixType = NorriRel.FieldCtrls.DisplayMatrix.eMatrixType.RGB_128_RGB;
+            this.displayMatrix1.MatrixType = FieldCtrls.DisplayMatrix.eMatrixType.RGB_128_RGB;
             this.displayMatrix1.Name = "displayMatrix1";
             this.displayMatrix1.Size = new System.Drawing.Size(500, 100);
             this.displayMatrix1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
@@ -1017,7 +1017,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar13.AutoSize = false;
             this.fieldTrackBar13.Enabled = false;
-            this.fieldTrackBar13.Field = NorriRel.FieldCtrls.eField.DSP_13C_0_10;
+            this.fieldTrackBar13.Field = FieldCtrls.eField.DSP_13C_0_10;
             this.fieldTrackBar13.LargeChange = 63;
             this.fieldTrackBar13.Location = new System.Drawing.Point(280, 320);
             this.fieldTrackBar13.Maximum = 511;
@@ -1031,7 +1031,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown13
             // 
             this.fieldNumericUpDown13.Enabled = false;
-            this.fieldNumericUpDown13.Field = NorriRel.FieldCtrls.eField.DSP_13C_0_10;
+            this.fieldNumericUpDown13.Field = FieldCtrls.eField.DSP_13C_0_10;
             this.fieldNumericUpDown13.Location = new System.Drawing.Point(681, 320);
             this.fieldNumericUpDown13.Maximum = new decimal(new int[] {
             511,
@@ -1052,7 +1052,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox13
             // 
             this.fieldReadOnlyTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox13.Field = NorriRel.FieldCtrls.eField.DSP_13C_0_10;
+            this.fieldReadOnlyTextBox13.Field = FieldCtrls.eField.DSP_13C_0_10;
             this.fieldReadOnlyTextBox13.Location = new System.Drawing.Point(26, 322);
             this.fieldReadOnlyTextBox13.Name = "fieldReadOnlyTextBox13";
             this.fieldReadOnlyTextBox13.ReadOnly = true;
@@ -1065,7 +1065,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar14.AutoSize = false;
             this.fieldTrackBar14.Enabled = false;
-            this.fieldTrackBar14.Field = NorriRel.FieldCtrls.eField.DSP_13A_0_10;
+            this.fieldTrackBar14.Field = FieldCtrls.eField.DSP_13A_0_10;
             this.fieldTrackBar14.LargeChange = 63;
             this.fieldTrackBar14.Location = new System.Drawing.Point(280, 290);
             this.fieldTrackBar14.Maximum = 511;
@@ -1079,7 +1079,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown14
             // 
             this.fieldNumericUpDown14.Enabled = false;
-            this.fieldNumericUpDown14.Field = NorriRel.FieldCtrls.eField.DSP_13A_0_10;
+            this.fieldNumericUpDown14.Field = FieldCtrls.eField.DSP_13A_0_10;
             this.fieldNumericUpDown14.Location = new System.Drawing.Point(681, 290);
             this.fieldNumericUpDown14.Maximum = new decimal(new int[] {
             511,
@@ -1100,7 +1100,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox14
             // 
             this.fieldReadOnlyTextBox14.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox14.Field = NorriRel.FieldCtrls.eField.DSP_13A_0_10;
+            this.fieldReadOnlyTextBox14.Field = FieldCtrls.eField.DSP_13A_0_10;
             this.fieldReadOnlyTextBox14.Location = new System.Drawing.Point(26, 292);
             this.fieldReadOnlyTextBox14.Name = "fieldReadOnlyTextBox14";
             this.fieldReadOnlyTextBox14.ReadOnly = true;
@@ -1113,7 +1113,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar15.AutoSize = false;
             this.fieldTrackBar15.Enabled = false;
-            this.fieldTrackBar15.Field = NorriRel.FieldCtrls.eField.DSP_138_0_10;
+            this.fieldTrackBar15.Field = FieldCtrls.eField.DSP_138_0_10;
             this.fieldTrackBar15.LargeChange = 63;
             this.fieldTrackBar15.Location = new System.Drawing.Point(280, 260);
             this.fieldTrackBar15.Maximum = 511;
@@ -1127,7 +1127,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown15
             // 
             this.fieldNumericUpDown15.Enabled = false;
-            this.fieldNumericUpDown15.Field = NorriRel.FieldCtrls.eField.DSP_138_0_10;
+            this.fieldNumericUpDown15.Field = FieldCtrls.eField.DSP_138_0_10;
             this.fieldNumericUpDown15.Location = new System.Drawing.Point(681, 260);
             this.fieldNumericUpDown15.Maximum = new decimal(new int[] {
             511,
@@ -1148,7 +1148,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox15
             // 
             this.fieldReadOnlyTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox15.Field = NorriRel.FieldCtrls.eField.DSP_138_0_10;
+            this.fieldReadOnlyTextBox15.Field = FieldCtrls.eField.DSP_138_0_10;
             this.fieldReadOnlyTextBox15.Location = new System.Drawing.Point(26, 262);
             this.fieldReadOnlyTextBox15.Name = "fieldReadOnlyTextBox15";
             this.fieldReadOnlyTextBox15.ReadOnly = true;
@@ -1170,7 +1170,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar10.AutoSize = false;
             this.fieldTrackBar10.Enabled = false;
-            this.fieldTrackBar10.Field = NorriRel.FieldCtrls.eField.DSP_136_0_10;
+            this.fieldTrackBar10.Field = FieldCtrls.eField.DSP_136_0_10;
             this.fieldTrackBar10.LargeChange = 63;
             this.fieldTrackBar10.Location = new System.Drawing.Point(280, 204);
             this.fieldTrackBar10.Maximum = 511;
@@ -1184,7 +1184,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown10
             // 
             this.fieldNumericUpDown10.Enabled = false;
-            this.fieldNumericUpDown10.Field = NorriRel.FieldCtrls.eField.DSP_136_0_10;
+            this.fieldNumericUpDown10.Field = FieldCtrls.eField.DSP_136_0_10;
             this.fieldNumericUpDown10.Location = new System.Drawing.Point(681, 204);
             this.fieldNumericUpDown10.Maximum = new decimal(new int[] {
             511,
@@ -1205,7 +1205,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox7
             // 
             this.fieldReadOnlyTextBox7.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox7.Field = NorriRel.FieldCtrls.eField.DSP_136_0_10;
+            this.fieldReadOnlyTextBox7.Field = FieldCtrls.eField.DSP_136_0_10;
             this.fieldReadOnlyTextBox7.Location = new System.Drawing.Point(26, 206);
             this.fieldReadOnlyTextBox7.Name = "fieldReadOnlyTextBox7";
             this.fieldReadOnlyTextBox7.ReadOnly = true;
@@ -1218,7 +1218,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar11.AutoSize = false;
             this.fieldTrackBar11.Enabled = false;
-            this.fieldTrackBar11.Field = NorriRel.FieldCtrls.eField.DSP_134_0_10;
+            this.fieldTrackBar11.Field = FieldCtrls.eField.DSP_134_0_10;
             this.fieldTrackBar11.LargeChange = 63;
             this.fieldTrackBar11.Location = new System.Drawing.Point(280, 174);
             this.fieldTrackBar11.Maximum = 511;
@@ -1232,7 +1232,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown11
             // 
             this.fieldNumericUpDown11.Enabled = false;
-            this.fieldNumericUpDown11.Field = NorriRel.FieldCtrls.eField.DSP_134_0_10;
+            this.fieldNumericUpDown11.Field = FieldCtrls.eField.DSP_134_0_10;
             this.fieldNumericUpDown11.Location = new System.Drawing.Point(681, 174);
             this.fieldNumericUpDown11.Maximum = new decimal(new int[] {
             511,
@@ -1253,7 +1253,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox8
             // 
             this.fieldReadOnlyTextBox8.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox8.Field = NorriRel.FieldCtrls.eField.DSP_134_0_10;
+            this.fieldReadOnlyTextBox8.Field = FieldCtrls.eField.DSP_134_0_10;
             this.fieldReadOnlyTextBox8.Location = new System.Drawing.Point(26, 176);
             this.fieldReadOnlyTextBox8.Name = "fieldReadOnlyTextBox8";
             this.fieldReadOnlyTextBox8.ReadOnly = true;
@@ -1266,7 +1266,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar12.AutoSize = false;
             this.fieldTrackBar12.Enabled = false;
-            this.fieldTrackBar12.Field = NorriRel.FieldCtrls.eField.DSP_132_0_10;
+            this.fieldTrackBar12.Field = FieldCtrls.eField.DSP_132_0_10;
             this.fieldTrackBar12.LargeChange = 63;
             this.fieldTrackBar12.Location = new System.Drawing.Point(280, 144);
             this.fieldTrackBar12.Maximum = 511;
@@ -1280,7 +1280,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown12
             // 
             this.fieldNumericUpDown12.Enabled = false;
-            this.fieldNumericUpDown12.Field = NorriRel.FieldCtrls.eField.DSP_132_0_10;
+            this.fieldNumericUpDown12.Field = FieldCtrls.eField.DSP_132_0_10;
             this.fieldNumericUpDown12.Location = new System.Drawing.Point(681, 144);
             this.fieldNumericUpDown12.Maximum = new decimal(new int[] {
             511,
@@ -1301,7 +1301,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox9
             // 
             this.fieldReadOnlyTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox9.Field = NorriRel.FieldCtrls.eField.DSP_132_0_10;
+            this.fieldReadOnlyTextBox9.Field = FieldCtrls.eField.DSP_132_0_10;
             this.fieldReadOnlyTextBox9.Location = new System.Drawing.Point(26, 146);
             this.fieldReadOnlyTextBox9.Name = "fieldReadOnlyTextBox9";
             this.fieldReadOnlyTextBox9.ReadOnly = true;
@@ -1323,7 +1323,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar2.AutoSize = false;
             this.fieldTrackBar2.Enabled = false;
-            this.fieldTrackBar2.Field = NorriRel.FieldCtrls.eField.DSP_130_0_10;
+            this.fieldTrackBar2.Field = FieldCtrls.eField.DSP_130_0_10;
             this.fieldTrackBar2.LargeChange = 63;
             this.fieldTrackBar2.Location = new System.Drawing.Point(280, 91);
             this.fieldTrackBar2.Maximum = 511;
@@ -1337,7 +1337,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown2
             // 
             this.fieldNumericUpDown2.Enabled = false;
-            this.fieldNumericUpDown2.Field = NorriRel.FieldCtrls.eField.DSP_130_0_10;
+            this.fieldNumericUpDown2.Field = FieldCtrls.eField.DSP_130_0_10;
             this.fieldNumericUpDown2.Location = new System.Drawing.Point(681, 91);
             this.fieldNumericUpDown2.Maximum = new decimal(new int[] {
             511,
@@ -1358,7 +1358,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox2
             // 
             this.fieldReadOnlyTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox2.Field = NorriRel.FieldCtrls.eField.DSP_130_0_10;
+            this.fieldReadOnlyTextBox2.Field = FieldCtrls.eField.DSP_130_0_10;
             this.fieldReadOnlyTextBox2.Location = new System.Drawing.Point(26, 93);
             this.fieldReadOnlyTextBox2.Name = "fieldReadOnlyTextBox2";
             this.fieldReadOnlyTextBox2.ReadOnly = true;
@@ -1371,7 +1371,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar3.AutoSize = false;
             this.fieldTrackBar3.Enabled = false;
-            this.fieldTrackBar3.Field = NorriRel.FieldCtrls.eField.DSP_12E_0_10;
+            this.fieldTrackBar3.Field = FieldCtrls.eField.DSP_12E_0_10;
             this.fieldTrackBar3.LargeChange = 63;
             this.fieldTrackBar3.Location = new System.Drawing.Point(280, 61);
             this.fieldTrackBar3.Maximum = 511;
@@ -1385,7 +1385,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown3
             // 
             this.fieldNumericUpDown3.Enabled = false;
-            this.fieldNumericUpDown3.Field = NorriRel.FieldCtrls.eField.DSP_12E_0_10;
+            this.fieldNumericUpDown3.Field = FieldCtrls.eField.DSP_12E_0_10;
             this.fieldNumericUpDown3.Location = new System.Drawing.Point(681, 61);
             this.fieldNumericUpDown3.Maximum = new decimal(new int[] {
             511,
@@ -1406,7 +1406,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.DSP_12E_0_10;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.DSP_12E_0_10;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(26, 63);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
@@ -1419,7 +1419,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar8.AutoSize = false;
             this.fieldTrackBar8.Enabled = false;
-            this.fieldTrackBar8.Field = NorriRel.FieldCtrls.eField.DSP_12C_0_10;
+            this.fieldTrackBar8.Field = FieldCtrls.eField.DSP_12C_0_10;
             this.fieldTrackBar8.LargeChange = 63;
             this.fieldTrackBar8.Location = new System.Drawing.Point(280, 31);
             this.fieldTrackBar8.Maximum = 511;
@@ -1433,7 +1433,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown4
             // 
             this.fieldNumericUpDown4.Enabled = false;
-            this.fieldNumericUpDown4.Field = NorriRel.FieldCtrls.eField.DSP_12C_0_10;
+            this.fieldNumericUpDown4.Field = FieldCtrls.eField.DSP_12C_0_10;
             this.fieldNumericUpDown4.Location = new System.Drawing.Point(681, 31);
             this.fieldNumericUpDown4.Maximum = new decimal(new int[] {
             511,
@@ -1454,7 +1454,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox4
             // 
             this.fieldReadOnlyTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox4.Field = NorriRel.FieldCtrls.eField.DSP_12C_0_10;
+            this.fieldReadOnlyTextBox4.Field = FieldCtrls.eField.DSP_12C_0_10;
             this.fieldReadOnlyTextBox4.Location = new System.Drawing.Point(26, 33);
             this.fieldReadOnlyTextBox4.Name = "fieldReadOnlyTextBox4";
             this.fieldReadOnlyTextBox4.ReadOnly = true;
@@ -1488,8 +1488,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox2.Enabled = false;
-            this.fieldInfoTextBox2.Field = NorriRel.FieldCtrls.eField.DSP_029_0_08;
-            this.fieldInfoTextBox2.InfoType = NorriRel.FieldCtrls.eInfoType.WBGain;
+            this.fieldInfoTextBox2.Field = FieldCtrls.eField.DSP_029_0_08;
+            this.fieldInfoTextBox2.InfoType = FieldCtrls.eInfoType.WBGain;
             this.fieldInfoTextBox2.Location = new System.Drawing.Point(681, 109);
             this.fieldInfoTextBox2.Name = "fieldInfoTextBox2";
             this.fieldInfoTextBox2.ReadOnly = true;
@@ -1502,8 +1502,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox1.Enabled = false;
-            this.fieldInfoTextBox1.Field = NorriRel.FieldCtrls.eField.DSP_028_0_08;
-            this.fieldInfoTextBox1.InfoType = NorriRel.FieldCtrls.eInfoType.WBGain;
+            this.fieldInfoTextBox1.Field = FieldCtrls.eField.DSP_028_0_08;
+            this.fieldInfoTextBox1.InfoType = FieldCtrls.eInfoType.WBGain;
             this.fieldInfoTextBox1.Location = new System.Drawing.Point(681, 52);
             this.fieldInfoTextBox1.Name = "fieldInfoTextBox1";
             this.fieldInfoTextBox1.ReadOnly = true;
@@ -1525,7 +1525,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar6.AutoSize = false;
             this.fieldTrackBar6.Enabled = false;
-            this.fieldTrackBar6.Field = NorriRel.FieldCtrls.eField.DSP_02E_0_10;
+            this.fieldTrackBar6.Field = FieldCtrls.eField.DSP_02E_0_10;
             this.fieldTrackBar6.LargeChange = 63;
             this.fieldTrackBar6.Location = new System.Drawing.Point(294, 160);
             this.fieldTrackBar6.Maximum = 1023;
@@ -1538,7 +1538,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown7
             // 
             this.fieldNumericUpDown7.Enabled = false;
-            this.fieldNumericUpDown7.Field = NorriRel.FieldCtrls.eField.DSP_02E_0_10;
+            this.fieldNumericUpDown7.Field = FieldCtrls.eField.DSP_02E_0_10;
             this.fieldNumericUpDown7.Location = new System.Drawing.Point(681, 160);
             this.fieldNumericUpDown7.Maximum = new decimal(new int[] {
             1023,
@@ -1554,7 +1554,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox12
             // 
             this.fieldReadOnlyTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox12.Field = NorriRel.FieldCtrls.eField.DSP_02E_0_10;
+            this.fieldReadOnlyTextBox12.Field = FieldCtrls.eField.DSP_02E_0_10;
             this.fieldReadOnlyTextBox12.Location = new System.Drawing.Point(26, 162);
             this.fieldReadOnlyTextBox12.Name = "fieldReadOnlyTextBox12";
             this.fieldReadOnlyTextBox12.ReadOnly = true;
@@ -1567,7 +1567,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar5.AutoSize = false;
             this.fieldTrackBar5.Enabled = false;
-            this.fieldTrackBar5.Field = NorriRel.FieldCtrls.eField.DSP_029_0_08;
+            this.fieldTrackBar5.Field = FieldCtrls.eField.DSP_029_0_08;
             this.fieldTrackBar5.LargeChange = 15;
             this.fieldTrackBar5.Location = new System.Drawing.Point(294, 84);
             this.fieldTrackBar5.Maximum = 255;
@@ -1579,7 +1579,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown6
             // 
             this.fieldNumericUpDown6.Enabled = false;
-            this.fieldNumericUpDown6.Field = NorriRel.FieldCtrls.eField.DSP_029_0_08;
+            this.fieldNumericUpDown6.Field = FieldCtrls.eField.DSP_029_0_08;
             this.fieldNumericUpDown6.Location = new System.Drawing.Point(681, 84);
             this.fieldNumericUpDown6.Maximum = new decimal(new int[] {
             255,
@@ -1595,7 +1595,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox11
             // 
             this.fieldReadOnlyTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox11.Field = NorriRel.FieldCtrls.eField.DSP_029_0_08;
+            this.fieldReadOnlyTextBox11.Field = FieldCtrls.eField.DSP_029_0_08;
             this.fieldReadOnlyTextBox11.Location = new System.Drawing.Point(26, 86);
             this.fieldReadOnlyTextBox11.Name = "fieldReadOnlyTextBox11";
             this.fieldReadOnlyTextBox11.ReadOnly = true;
@@ -1608,7 +1608,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar4.AutoSize = false;
             this.fieldTrackBar4.Enabled = false;
-            this.fieldTrackBar4.Field = NorriRel.FieldCtrls.eField.DSP_028_0_08;
+            this.fieldTrackBar4.Field = FieldCtrls.eField.DSP_028_0_08;
             this.fieldTrackBar4.LargeChange = 15;
             this.fieldTrackBar4.Location = new System.Drawing.Point(294, 27);
             this.fieldTrackBar4.Maximum = 255;
@@ -1620,7 +1620,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown5
             // 
             this.fieldNumericUpDown5.Enabled = false;
-            this.fieldNumericUpDown5.Field = NorriRel.FieldCtrls.eField.DSP_028_0_08;
+            this.fieldNumericUpDown5.Field = FieldCtrls.eField.DSP_028_0_08;
             this.fieldNumericUpDown5.Location = new System.Drawing.Point(681, 27);
             this.fieldNumericUpDown5.Maximum = new decimal(new int[] {
             255,
@@ -1636,7 +1636,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox10
             // 
             this.fieldReadOnlyTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox10.Field = NorriRel.FieldCtrls.eField.DSP_028_0_08;
+            this.fieldReadOnlyTextBox10.Field = FieldCtrls.eField.DSP_028_0_08;
             this.fieldReadOnlyTextBox10.Location = new System.Drawing.Point(26, 29);
             this.fieldReadOnlyTextBox10.Name = "fieldReadOnlyTextBox10";
             this.fieldReadOnlyTextBox10.ReadOnly = true;

@@ -3,7 +3,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NorriRel.FieldCtrls;
+using FieldCtrls;
 
 #endregion
 
@@ -171,118 +171,118 @@ namespace NorriRel.TabPages
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TabContent_ShutterGain2));
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.fieldTrackBar9 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox14 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown9 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar8 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox13 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown8 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar7 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox12 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown7 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldInfoTextBox5 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar6 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox11 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown6 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldInfoTextBox4 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar5 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox8 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown4 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldInfoTextBox3 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar3 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox7 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown3 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldInfoTextBox1 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar2 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox4 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldReadOnlyTextBox5 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown2 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldComboBox4 = new NorriRel.FieldCtrls.FieldComboBox();
+            this.fieldTrackBar9 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox14 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown9 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar8 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox13 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown8 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar7 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox12 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown7 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox5 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar6 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox11 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown6 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox4 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar5 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox8 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown4 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox3 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar3 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox7 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown3 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox1 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar2 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox4 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldReadOnlyTextBox5 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown2 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldComboBox4 = new FieldCtrls.FieldComboBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.shutterButtonInvert30 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert25 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert20 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert10 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert2 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert5 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.fieldTrackBar13 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox18 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown13 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar14 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox19 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown14 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar15 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox20 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown15 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.shutterButtonInvert500 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert300 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert250 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert200 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert120 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert100 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert50 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.shutterButtonInvert60 = new NorriRel.FieldCtrls.ShutterValueButton();
-            this.fieldInfoTextBox_AEEMaximum = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar_AEEMaximum = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown_AEEMaximum = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox_AEEMaximum = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox_AEEMiddle = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar_AEEMiddle = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown_AEEMiddle = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox_AEEMiddle = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox_AEEMinimum = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar_AEEMinimum = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown_AEEMinimum = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox_AEEMinimum = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldInfoTextBox_ExposureTime = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar_ExposureTime = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown_ExposureTime = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldComboBox3 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox_ExposureTime = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.shutterButtonInvert30 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert25 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert20 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert10 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert2 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert5 = new FieldCtrls.ShutterValueButton();
+            this.fieldTrackBar13 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox18 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown13 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar14 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox19 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown14 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar15 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox20 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown15 = new FieldCtrls.FieldNumericUpDown();
+            this.shutterButtonInvert500 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert300 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert250 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert200 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert120 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert100 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert50 = new FieldCtrls.ShutterValueButton();
+            this.shutterButtonInvert60 = new FieldCtrls.ShutterValueButton();
+            this.fieldInfoTextBox_AEEMaximum = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar_AEEMaximum = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown_AEEMaximum = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox_AEEMaximum = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox_AEEMiddle = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar_AEEMiddle = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown_AEEMiddle = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox_AEEMiddle = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox_AEEMinimum = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar_AEEMinimum = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown_AEEMinimum = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox_AEEMinimum = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldInfoTextBox_ExposureTime = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar_ExposureTime = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown_ExposureTime = new FieldCtrls.FieldNumericUpDown();
+            this.fieldComboBox3 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox_ExposureTime = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox2 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar4 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown5 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox10 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox1 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox9 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox5 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox6 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox2 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar4 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown5 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox10 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox1 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox9 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox5 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox6 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.alcWeightGraph1 = new NorriRel.FieldCtrls.ALCWeightGraph();
-            this.fieldTrackBar24 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox30 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown24 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar23 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox29 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown23 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar22 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox28 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown22 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar21 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox27 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown21 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar20 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox26 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown20 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar19 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox25 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown19 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar18 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox24 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown18 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar17 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox23 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown17 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox22 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox6 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldTrackBar16 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox21 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown16 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldComboBox7 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox2 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.alcWeightGraph1 = new FieldCtrls.ALCWeightGraph();
+            this.fieldTrackBar24 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox30 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown24 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar23 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox29 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown23 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar22 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox28 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown22 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar21 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox27 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown21 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar20 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox26 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown20 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar19 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox25 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown19 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar18 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox24 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown18 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar17 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox23 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown17 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox22 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox6 = new FieldCtrls.FieldComboBox();
+            this.fieldTrackBar16 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox21 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown16 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldComboBox7 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox2 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldTrackBar9)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fieldNumericUpDown9)).BeginInit();
@@ -378,7 +378,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar9.AutoSize = false;
             this.fieldTrackBar9.Enabled = false;
-            this.fieldTrackBar9.Field = NorriRel.FieldCtrls.eField.DSP_016_0_05;
+            this.fieldTrackBar9.Field = FieldCtrls.eField.DSP_016_0_05;
             this.fieldTrackBar9.LargeChange = 2;
             this.fieldTrackBar9.Location = new System.Drawing.Point(248, 353);
             this.fieldTrackBar9.Maximum = 31;
@@ -390,7 +390,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox14
             // 
             this.fieldReadOnlyTextBox14.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox14.Field = NorriRel.FieldCtrls.eField.DSP_016_0_05;
+            this.fieldReadOnlyTextBox14.Field = FieldCtrls.eField.DSP_016_0_05;
             this.fieldReadOnlyTextBox14.Location = new System.Drawing.Point(26, 355);
             this.fieldReadOnlyTextBox14.Name = "fieldReadOnlyTextBox14";
             this.fieldReadOnlyTextBox14.ReadOnly = true;
@@ -402,7 +402,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown9
             // 
             this.fieldNumericUpDown9.Enabled = false;
-            this.fieldNumericUpDown9.Field = NorriRel.FieldCtrls.eField.DSP_016_0_05;
+            this.fieldNumericUpDown9.Field = FieldCtrls.eField.DSP_016_0_05;
             this.fieldNumericUpDown9.Location = new System.Drawing.Point(681, 353);
             this.fieldNumericUpDown9.Maximum = new decimal(new int[] {
             31,
@@ -419,7 +419,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar8.AutoSize = false;
             this.fieldTrackBar8.Enabled = false;
-            this.fieldTrackBar8.Field = NorriRel.FieldCtrls.eField.DSP_015_0_08;
+            this.fieldTrackBar8.Field = FieldCtrls.eField.DSP_015_0_08;
             this.fieldTrackBar8.LargeChange = 15;
             this.fieldTrackBar8.Location = new System.Drawing.Point(248, 325);
             this.fieldTrackBar8.Maximum = 255;
@@ -431,7 +431,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox13
             // 
             this.fieldReadOnlyTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox13.Field = NorriRel.FieldCtrls.eField.DSP_015_0_08;
+            this.fieldReadOnlyTextBox13.Field = FieldCtrls.eField.DSP_015_0_08;
             this.fieldReadOnlyTextBox13.Location = new System.Drawing.Point(26, 327);
             this.fieldReadOnlyTextBox13.Name = "fieldReadOnlyTextBox13";
             this.fieldReadOnlyTextBox13.ReadOnly = true;
@@ -443,7 +443,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown8
             // 
             this.fieldNumericUpDown8.Enabled = false;
-            this.fieldNumericUpDown8.Field = NorriRel.FieldCtrls.eField.DSP_015_0_08;
+            this.fieldNumericUpDown8.Field = FieldCtrls.eField.DSP_015_0_08;
             this.fieldNumericUpDown8.Location = new System.Drawing.Point(681, 325);
             this.fieldNumericUpDown8.Maximum = new decimal(new int[] {
             255,
@@ -460,7 +460,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar7.AutoSize = false;
             this.fieldTrackBar7.Enabled = false;
-            this.fieldTrackBar7.Field = NorriRel.FieldCtrls.eField.DSP_014_0_08;
+            this.fieldTrackBar7.Field = FieldCtrls.eField.DSP_014_0_08;
             this.fieldTrackBar7.LargeChange = 15;
             this.fieldTrackBar7.Location = new System.Drawing.Point(248, 295);
             this.fieldTrackBar7.Maximum = 255;
@@ -472,7 +472,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox12
             // 
             this.fieldReadOnlyTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox12.Field = NorriRel.FieldCtrls.eField.DSP_014_0_08;
+            this.fieldReadOnlyTextBox12.Field = FieldCtrls.eField.DSP_014_0_08;
             this.fieldReadOnlyTextBox12.Location = new System.Drawing.Point(26, 297);
             this.fieldReadOnlyTextBox12.Name = "fieldReadOnlyTextBox12";
             this.fieldReadOnlyTextBox12.ReadOnly = true;
@@ -484,7 +484,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown7
             // 
             this.fieldNumericUpDown7.Enabled = false;
-            this.fieldNumericUpDown7.Field = NorriRel.FieldCtrls.eField.DSP_014_0_08;
+            this.fieldNumericUpDown7.Field = FieldCtrls.eField.DSP_014_0_08;
             this.fieldNumericUpDown7.Location = new System.Drawing.Point(681, 295);
             this.fieldNumericUpDown7.Maximum = new decimal(new int[] {
             255,
@@ -501,8 +501,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox5.Enabled = false;
-            this.fieldInfoTextBox5.Field = NorriRel.FieldCtrls.eField.DSP_013_0_08;
-            this.fieldInfoTextBox5.InfoType = NorriRel.FieldCtrls.eInfoType.GainOutput;
+            this.fieldInfoTextBox5.Field = FieldCtrls.eField.DSP_013_0_08;
+            this.fieldInfoTextBox5.InfoType = FieldCtrls.eInfoType.GainOutput;
             this.fieldInfoTextBox5.Location = new System.Drawing.Point(681, 261);
             this.fieldInfoTextBox5.Name = "fieldInfoTextBox5";
             this.fieldInfoTextBox5.ReadOnly = true;
@@ -515,7 +515,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar6.AutoSize = false;
             this.fieldTrackBar6.Enabled = false;
-            this.fieldTrackBar6.Field = NorriRel.FieldCtrls.eField.DSP_013_0_08;
+            this.fieldTrackBar6.Field = FieldCtrls.eField.DSP_013_0_08;
             this.fieldTrackBar6.LargeChange = 15;
             this.fieldTrackBar6.Location = new System.Drawing.Point(248, 236);
             this.fieldTrackBar6.Maximum = 240;
@@ -527,7 +527,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox11
             // 
             this.fieldReadOnlyTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox11.Field = NorriRel.FieldCtrls.eField.DSP_013_0_08;
+            this.fieldReadOnlyTextBox11.Field = FieldCtrls.eField.DSP_013_0_08;
             this.fieldReadOnlyTextBox11.Location = new System.Drawing.Point(26, 238);
             this.fieldReadOnlyTextBox11.Name = "fieldReadOnlyTextBox11";
             this.fieldReadOnlyTextBox11.ReadOnly = true;
@@ -539,7 +539,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown6
             // 
             this.fieldNumericUpDown6.Enabled = false;
-            this.fieldNumericUpDown6.Field = NorriRel.FieldCtrls.eField.DSP_013_0_08;
+            this.fieldNumericUpDown6.Field = FieldCtrls.eField.DSP_013_0_08;
             this.fieldNumericUpDown6.Location = new System.Drawing.Point(681, 236);
             this.fieldNumericUpDown6.Maximum = new decimal(new int[] {
             240,
@@ -556,8 +556,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox4.Enabled = false;
-            this.fieldInfoTextBox4.Field = NorriRel.FieldCtrls.eField.DSP_012_0_08;
-            this.fieldInfoTextBox4.InfoType = NorriRel.FieldCtrls.eInfoType.GainOutput;
+            this.fieldInfoTextBox4.Field = FieldCtrls.eField.DSP_012_0_08;
+            this.fieldInfoTextBox4.InfoType = FieldCtrls.eInfoType.GainOutput;
             this.fieldInfoTextBox4.Location = new System.Drawing.Point(681, 207);
             this.fieldInfoTextBox4.Name = "fieldInfoTextBox4";
             this.fieldInfoTextBox4.ReadOnly = true;
@@ -570,7 +570,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar5.AutoSize = false;
             this.fieldTrackBar5.Enabled = false;
-            this.fieldTrackBar5.Field = NorriRel.FieldCtrls.eField.DSP_012_0_08;
+            this.fieldTrackBar5.Field = FieldCtrls.eField.DSP_012_0_08;
             this.fieldTrackBar5.LargeChange = 15;
             this.fieldTrackBar5.Location = new System.Drawing.Point(248, 182);
             this.fieldTrackBar5.Maximum = 240;
@@ -582,7 +582,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox8
             // 
             this.fieldReadOnlyTextBox8.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox8.Field = NorriRel.FieldCtrls.eField.DSP_012_0_08;
+            this.fieldReadOnlyTextBox8.Field = FieldCtrls.eField.DSP_012_0_08;
             this.fieldReadOnlyTextBox8.Location = new System.Drawing.Point(26, 184);
             this.fieldReadOnlyTextBox8.Name = "fieldReadOnlyTextBox8";
             this.fieldReadOnlyTextBox8.ReadOnly = true;
@@ -594,7 +594,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown4
             // 
             this.fieldNumericUpDown4.Enabled = false;
-            this.fieldNumericUpDown4.Field = NorriRel.FieldCtrls.eField.DSP_012_0_08;
+            this.fieldNumericUpDown4.Field = FieldCtrls.eField.DSP_012_0_08;
             this.fieldNumericUpDown4.Location = new System.Drawing.Point(681, 182);
             this.fieldNumericUpDown4.Maximum = new decimal(new int[] {
             240,
@@ -611,8 +611,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox3.Enabled = false;
-            this.fieldInfoTextBox3.Field = NorriRel.FieldCtrls.eField.DSP_011_0_08;
-            this.fieldInfoTextBox3.InfoType = NorriRel.FieldCtrls.eInfoType.GainOutput;
+            this.fieldInfoTextBox3.Field = FieldCtrls.eField.DSP_011_0_08;
+            this.fieldInfoTextBox3.InfoType = FieldCtrls.eInfoType.GainOutput;
             this.fieldInfoTextBox3.Location = new System.Drawing.Point(681, 153);
             this.fieldInfoTextBox3.Name = "fieldInfoTextBox3";
             this.fieldInfoTextBox3.ReadOnly = true;
@@ -625,7 +625,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar3.AutoSize = false;
             this.fieldTrackBar3.Enabled = false;
-            this.fieldTrackBar3.Field = NorriRel.FieldCtrls.eField.DSP_011_0_08;
+            this.fieldTrackBar3.Field = FieldCtrls.eField.DSP_011_0_08;
             this.fieldTrackBar3.LargeChange = 15;
             this.fieldTrackBar3.Location = new System.Drawing.Point(248, 128);
             this.fieldTrackBar3.Maximum = 240;
@@ -637,7 +637,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox7
             // 
             this.fieldReadOnlyTextBox7.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox7.Field = NorriRel.FieldCtrls.eField.DSP_011_0_08;
+            this.fieldReadOnlyTextBox7.Field = FieldCtrls.eField.DSP_011_0_08;
             this.fieldReadOnlyTextBox7.Location = new System.Drawing.Point(26, 130);
             this.fieldReadOnlyTextBox7.Name = "fieldReadOnlyTextBox7";
             this.fieldReadOnlyTextBox7.ReadOnly = true;
@@ -649,7 +649,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown3
             // 
             this.fieldNumericUpDown3.Enabled = false;
-            this.fieldNumericUpDown3.Field = NorriRel.FieldCtrls.eField.DSP_011_0_08;
+            this.fieldNumericUpDown3.Field = FieldCtrls.eField.DSP_011_0_08;
             this.fieldNumericUpDown3.Location = new System.Drawing.Point(681, 128);
             this.fieldNumericUpDown3.Maximum = new decimal(new int[] {
             240,
@@ -666,8 +666,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox1.Enabled = false;
-            this.fieldInfoTextBox1.Field = NorriRel.FieldCtrls.eField.DSP_010_0_08;
-            this.fieldInfoTextBox1.InfoType = NorriRel.FieldCtrls.eInfoType.GainOutput;
+            this.fieldInfoTextBox1.Field = FieldCtrls.eField.DSP_010_0_08;
+            this.fieldInfoTextBox1.InfoType = FieldCtrls.eInfoType.GainOutput;
             this.fieldInfoTextBox1.Location = new System.Drawing.Point(681, 90);
             this.fieldInfoTextBox1.Name = "fieldInfoTextBox1";
             this.fieldInfoTextBox1.ReadOnly = true;
@@ -680,7 +680,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar2.AutoSize = false;
             this.fieldTrackBar2.Enabled = false;
-            this.fieldTrackBar2.Field = NorriRel.FieldCtrls.eField.DSP_010_0_08;
+            this.fieldTrackBar2.Field = FieldCtrls.eField.DSP_010_0_08;
             this.fieldTrackBar2.LargeChange = 15;
             this.fieldTrackBar2.Location = new System.Drawing.Point(248, 65);
             this.fieldTrackBar2.Maximum = 240;
@@ -692,7 +692,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox4
             // 
             this.fieldReadOnlyTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox4.Field = NorriRel.FieldCtrls.eField.DSP_000_7_01;
+            this.fieldReadOnlyTextBox4.Field = FieldCtrls.eField.DSP_000_7_01;
             this.fieldReadOnlyTextBox4.Location = new System.Drawing.Point(26, 33);
             this.fieldReadOnlyTextBox4.Name = "fieldReadOnlyTextBox4";
             this.fieldReadOnlyTextBox4.ReadOnly = true;
@@ -704,7 +704,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox5
             // 
             this.fieldReadOnlyTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox5.Field = NorriRel.FieldCtrls.eField.DSP_010_0_08;
+            this.fieldReadOnlyTextBox5.Field = FieldCtrls.eField.DSP_010_0_08;
             this.fieldReadOnlyTextBox5.Location = new System.Drawing.Point(26, 67);
             this.fieldReadOnlyTextBox5.Name = "fieldReadOnlyTextBox5";
             this.fieldReadOnlyTextBox5.ReadOnly = true;
@@ -716,7 +716,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown2
             // 
             this.fieldNumericUpDown2.Enabled = false;
-            this.fieldNumericUpDown2.Field = NorriRel.FieldCtrls.eField.DSP_010_0_08;
+            this.fieldNumericUpDown2.Field = FieldCtrls.eField.DSP_010_0_08;
             this.fieldNumericUpDown2.Location = new System.Drawing.Point(681, 65);
             this.fieldNumericUpDown2.Maximum = new decimal(new int[] {
             240,
@@ -734,7 +734,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox4.Enabled = false;
-            this.fieldComboBox4.Field = NorriRel.FieldCtrls.eField.DSP_000_7_01;
+            this.fieldComboBox4.Field = FieldCtrls.eField.DSP_000_7_01;
             this.fieldComboBox4.FormattingEnabled = true;
             this.fieldComboBox4.Location = new System.Drawing.Point(252, 30);
             this.fieldComboBox4.Name = "fieldComboBox4";
@@ -861,7 +861,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar13.AutoSize = false;
             this.fieldTrackBar13.Enabled = false;
-            this.fieldTrackBar13.Field = NorriRel.FieldCtrls.eField.DSP_00E_0_07;
+            this.fieldTrackBar13.Field = FieldCtrls.eField.DSP_00E_0_07;
             this.fieldTrackBar13.LargeChange = 7;
             this.fieldTrackBar13.Location = new System.Drawing.Point(248, 411);
             this.fieldTrackBar13.Maximum = 127;
@@ -873,7 +873,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox18
             // 
             this.fieldReadOnlyTextBox18.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox18.Field = NorriRel.FieldCtrls.eField.DSP_00E_0_07;
+            this.fieldReadOnlyTextBox18.Field = FieldCtrls.eField.DSP_00E_0_07;
             this.fieldReadOnlyTextBox18.Location = new System.Drawing.Point(26, 413);
             this.fieldReadOnlyTextBox18.Name = "fieldReadOnlyTextBox18";
             this.fieldReadOnlyTextBox18.ReadOnly = true;
@@ -885,7 +885,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown13
             // 
             this.fieldNumericUpDown13.Enabled = false;
-            this.fieldNumericUpDown13.Field = NorriRel.FieldCtrls.eField.DSP_00E_0_07;
+            this.fieldNumericUpDown13.Field = FieldCtrls.eField.DSP_00E_0_07;
             this.fieldNumericUpDown13.Location = new System.Drawing.Point(681, 411);
             this.fieldNumericUpDown13.Maximum = new decimal(new int[] {
             127,
@@ -902,7 +902,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar14.AutoSize = false;
             this.fieldTrackBar14.Enabled = false;
-            this.fieldTrackBar14.Field = NorriRel.FieldCtrls.eField.DSP_00D_0_08;
+            this.fieldTrackBar14.Field = FieldCtrls.eField.DSP_00D_0_08;
             this.fieldTrackBar14.LargeChange = 15;
             this.fieldTrackBar14.Location = new System.Drawing.Point(248, 383);
             this.fieldTrackBar14.Maximum = 255;
@@ -914,7 +914,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox19
             // 
             this.fieldReadOnlyTextBox19.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox19.Field = NorriRel.FieldCtrls.eField.DSP_00D_0_08;
+            this.fieldReadOnlyTextBox19.Field = FieldCtrls.eField.DSP_00D_0_08;
             this.fieldReadOnlyTextBox19.Location = new System.Drawing.Point(26, 385);
             this.fieldReadOnlyTextBox19.Name = "fieldReadOnlyTextBox19";
             this.fieldReadOnlyTextBox19.ReadOnly = true;
@@ -926,7 +926,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown14
             // 
             this.fieldNumericUpDown14.Enabled = false;
-            this.fieldNumericUpDown14.Field = NorriRel.FieldCtrls.eField.DSP_00D_0_08;
+            this.fieldNumericUpDown14.Field = FieldCtrls.eField.DSP_00D_0_08;
             this.fieldNumericUpDown14.Location = new System.Drawing.Point(681, 383);
             this.fieldNumericUpDown14.Maximum = new decimal(new int[] {
             255,
@@ -943,7 +943,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar15.AutoSize = false;
             this.fieldTrackBar15.Enabled = false;
-            this.fieldTrackBar15.Field = NorriRel.FieldCtrls.eField.DSP_00C_0_08;
+            this.fieldTrackBar15.Field = FieldCtrls.eField.DSP_00C_0_08;
             this.fieldTrackBar15.LargeChange = 15;
             this.fieldTrackBar15.Location = new System.Drawing.Point(248, 353);
             this.fieldTrackBar15.Maximum = 255;
@@ -955,7 +955,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox20
             // 
             this.fieldReadOnlyTextBox20.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox20.Field = NorriRel.FieldCtrls.eField.DSP_00C_0_08;
+            this.fieldReadOnlyTextBox20.Field = FieldCtrls.eField.DSP_00C_0_08;
             this.fieldReadOnlyTextBox20.Location = new System.Drawing.Point(26, 355);
             this.fieldReadOnlyTextBox20.Name = "fieldReadOnlyTextBox20";
             this.fieldReadOnlyTextBox20.ReadOnly = true;
@@ -967,7 +967,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown15
             // 
             this.fieldNumericUpDown15.Enabled = false;
-            this.fieldNumericUpDown15.Field = NorriRel.FieldCtrls.eField.DSP_00C_0_08;
+            this.fieldNumericUpDown15.Field = FieldCtrls.eField.DSP_00C_0_08;
             this.fieldNumericUpDown15.Location = new System.Drawing.Point(681, 353);
             this.fieldNumericUpDown15.Maximum = new decimal(new int[] {
             255,
@@ -1072,8 +1072,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox_AEEMaximum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox_AEEMaximum.Enabled = false;
-            this.fieldInfoTextBox_AEEMaximum.Field = NorriRel.FieldCtrls.eField.DSP_00A_0_16;
-            this.fieldInfoTextBox_AEEMaximum.InfoType = NorriRel.FieldCtrls.eInfoType.ExposureTime;
+            this.fieldInfoTextBox_AEEMaximum.Field = FieldCtrls.eField.DSP_00A_0_16;
+            this.fieldInfoTextBox_AEEMaximum.InfoType = FieldCtrls.eInfoType.ExposureTime;
             this.fieldInfoTextBox_AEEMaximum.Location = new System.Drawing.Point(631, 317);
             this.fieldInfoTextBox_AEEMaximum.Name = "fieldInfoTextBox_AEEMaximum";
             this.fieldInfoTextBox_AEEMaximum.ReadOnly = true;
@@ -1086,7 +1086,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar_AEEMaximum.AutoSize = false;
             this.fieldTrackBar_AEEMaximum.Enabled = false;
-            this.fieldTrackBar_AEEMaximum.Field = NorriRel.FieldCtrls.eField.DSP_00A_0_16;
+            this.fieldTrackBar_AEEMaximum.Field = FieldCtrls.eField.DSP_00A_0_16;
             this.fieldTrackBar_AEEMaximum.LargeChange = 63;
             this.fieldTrackBar_AEEMaximum.Location = new System.Drawing.Point(248, 292);
             this.fieldTrackBar_AEEMaximum.Maximum = 561;
@@ -1100,7 +1100,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown_AEEMaximum
             // 
             this.fieldNumericUpDown_AEEMaximum.Enabled = false;
-            this.fieldNumericUpDown_AEEMaximum.Field = NorriRel.FieldCtrls.eField.DSP_00A_0_16;
+            this.fieldNumericUpDown_AEEMaximum.Field = FieldCtrls.eField.DSP_00A_0_16;
             this.fieldNumericUpDown_AEEMaximum.Location = new System.Drawing.Point(681, 292);
             this.fieldNumericUpDown_AEEMaximum.Maximum = new decimal(new int[] {
             561,
@@ -1121,7 +1121,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_AEEMaximum
             // 
             this.fieldReadOnlyTextBox_AEEMaximum.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_AEEMaximum.Field = NorriRel.FieldCtrls.eField.DSP_00A_0_16;
+            this.fieldReadOnlyTextBox_AEEMaximum.Field = FieldCtrls.eField.DSP_00A_0_16;
             this.fieldReadOnlyTextBox_AEEMaximum.Location = new System.Drawing.Point(26, 294);
             this.fieldReadOnlyTextBox_AEEMaximum.Name = "fieldReadOnlyTextBox_AEEMaximum";
             this.fieldReadOnlyTextBox_AEEMaximum.ReadOnly = true;
@@ -1134,8 +1134,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox_AEEMiddle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox_AEEMiddle.Enabled = false;
-            this.fieldInfoTextBox_AEEMiddle.Field = NorriRel.FieldCtrls.eField.DSP_008_0_16;
-            this.fieldInfoTextBox_AEEMiddle.InfoType = NorriRel.FieldCtrls.eInfoType.ExposureTime;
+            this.fieldInfoTextBox_AEEMiddle.Field = FieldCtrls.eField.DSP_008_0_16;
+            this.fieldInfoTextBox_AEEMiddle.InfoType = FieldCtrls.eInfoType.ExposureTime;
             this.fieldInfoTextBox_AEEMiddle.Location = new System.Drawing.Point(631, 259);
             this.fieldInfoTextBox_AEEMiddle.Name = "fieldInfoTextBox_AEEMiddle";
             this.fieldInfoTextBox_AEEMiddle.ReadOnly = true;
@@ -1148,7 +1148,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar_AEEMiddle.AutoSize = false;
             this.fieldTrackBar_AEEMiddle.Enabled = false;
-            this.fieldTrackBar_AEEMiddle.Field = NorriRel.FieldCtrls.eField.DSP_008_0_16;
+            this.fieldTrackBar_AEEMiddle.Field = FieldCtrls.eField.DSP_008_0_16;
             this.fieldTrackBar_AEEMiddle.LargeChange = 63;
             this.fieldTrackBar_AEEMiddle.Location = new System.Drawing.Point(248, 234);
             this.fieldTrackBar_AEEMiddle.Maximum = 561;
@@ -1162,7 +1162,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown_AEEMiddle
             // 
             this.fieldNumericUpDown_AEEMiddle.Enabled = false;
-            this.fieldNumericUpDown_AEEMiddle.Field = NorriRel.FieldCtrls.eField.DSP_008_0_16;
+            this.fieldNumericUpDown_AEEMiddle.Field = FieldCtrls.eField.DSP_008_0_16;
             this.fieldNumericUpDown_AEEMiddle.Location = new System.Drawing.Point(681, 234);
             this.fieldNumericUpDown_AEEMiddle.Maximum = new decimal(new int[] {
             561,
@@ -1183,7 +1183,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_AEEMiddle
             // 
             this.fieldReadOnlyTextBox_AEEMiddle.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_AEEMiddle.Field = NorriRel.FieldCtrls.eField.DSP_008_0_16;
+            this.fieldReadOnlyTextBox_AEEMiddle.Field = FieldCtrls.eField.DSP_008_0_16;
             this.fieldReadOnlyTextBox_AEEMiddle.Location = new System.Drawing.Point(26, 236);
             this.fieldReadOnlyTextBox_AEEMiddle.Name = "fieldReadOnlyTextBox_AEEMiddle";
             this.fieldReadOnlyTextBox_AEEMiddle.ReadOnly = true;
@@ -1196,8 +1196,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox_AEEMinimum.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox_AEEMinimum.Enabled = false;
-            this.fieldInfoTextBox_AEEMinimum.Field = NorriRel.FieldCtrls.eField.DSP_006_0_16;
-            this.fieldInfoTextBox_AEEMinimum.InfoType = NorriRel.FieldCtrls.eInfoType.ExposureTime;
+            this.fieldInfoTextBox_AEEMinimum.Field = FieldCtrls.eField.DSP_006_0_16;
+            this.fieldInfoTextBox_AEEMinimum.InfoType = FieldCtrls.eInfoType.ExposureTime;
             this.fieldInfoTextBox_AEEMinimum.Location = new System.Drawing.Point(631, 202);
             this.fieldInfoTextBox_AEEMinimum.Name = "fieldInfoTextBox_AEEMinimum";
             this.fieldInfoTextBox_AEEMinimum.ReadOnly = true;
@@ -1210,7 +1210,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar_AEEMinimum.AutoSize = false;
             this.fieldTrackBar_AEEMinimum.Enabled = false;
-            this.fieldTrackBar_AEEMinimum.Field = NorriRel.FieldCtrls.eField.DSP_006_0_16;
+            this.fieldTrackBar_AEEMinimum.Field = FieldCtrls.eField.DSP_006_0_16;
             this.fieldTrackBar_AEEMinimum.LargeChange = 63;
             this.fieldTrackBar_AEEMinimum.Location = new System.Drawing.Point(248, 177);
             this.fieldTrackBar_AEEMinimum.Maximum = 561;
@@ -1224,7 +1224,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown_AEEMinimum
             // 
             this.fieldNumericUpDown_AEEMinimum.Enabled = false;
-            this.fieldNumericUpDown_AEEMinimum.Field = NorriRel.FieldCtrls.eField.DSP_006_0_16;
+            this.fieldNumericUpDown_AEEMinimum.Field = FieldCtrls.eField.DSP_006_0_16;
             this.fieldNumericUpDown_AEEMinimum.Location = new System.Drawing.Point(681, 177);
             this.fieldNumericUpDown_AEEMinimum.Maximum = new decimal(new int[] {
             561,
@@ -1245,7 +1245,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_AEEMinimum
             // 
             this.fieldReadOnlyTextBox_AEEMinimum.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_AEEMinimum.Field = NorriRel.FieldCtrls.eField.DSP_006_0_16;
+            this.fieldReadOnlyTextBox_AEEMinimum.Field = FieldCtrls.eField.DSP_006_0_16;
             this.fieldReadOnlyTextBox_AEEMinimum.Location = new System.Drawing.Point(26, 179);
             this.fieldReadOnlyTextBox_AEEMinimum.Name = "fieldReadOnlyTextBox_AEEMinimum";
             this.fieldReadOnlyTextBox_AEEMinimum.ReadOnly = true;
@@ -1258,8 +1258,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox_ExposureTime.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox_ExposureTime.Enabled = false;
-            this.fieldInfoTextBox_ExposureTime.Field = NorriRel.FieldCtrls.eField.DSP_004_0_16;
-            this.fieldInfoTextBox_ExposureTime.InfoType = NorriRel.FieldCtrls.eInfoType.ExposureTime;
+            this.fieldInfoTextBox_ExposureTime.Field = FieldCtrls.eField.DSP_004_0_16;
+            this.fieldInfoTextBox_ExposureTime.InfoType = FieldCtrls.eInfoType.ExposureTime;
             this.fieldInfoTextBox_ExposureTime.Location = new System.Drawing.Point(631, 82);
             this.fieldInfoTextBox_ExposureTime.Name = "fieldInfoTextBox_ExposureTime";
             this.fieldInfoTextBox_ExposureTime.ReadOnly = true;
@@ -1272,7 +1272,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar_ExposureTime.AutoSize = false;
             this.fieldTrackBar_ExposureTime.Enabled = false;
-            this.fieldTrackBar_ExposureTime.Field = NorriRel.FieldCtrls.eField.DSP_004_0_16;
+            this.fieldTrackBar_ExposureTime.Field = FieldCtrls.eField.DSP_004_0_16;
             this.fieldTrackBar_ExposureTime.LargeChange = 63;
             this.fieldTrackBar_ExposureTime.Location = new System.Drawing.Point(248, 57);
             this.fieldTrackBar_ExposureTime.Maximum = 561;
@@ -1286,7 +1286,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.DSP_000_6_01;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.DSP_000_6_01;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(26, 25);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
@@ -1298,7 +1298,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown_ExposureTime
             // 
             this.fieldNumericUpDown_ExposureTime.Enabled = false;
-            this.fieldNumericUpDown_ExposureTime.Field = NorriRel.FieldCtrls.eField.DSP_004_0_16;
+            this.fieldNumericUpDown_ExposureTime.Field = FieldCtrls.eField.DSP_004_0_16;
             this.fieldNumericUpDown_ExposureTime.Location = new System.Drawing.Point(681, 57);
             this.fieldNumericUpDown_ExposureTime.Maximum = new decimal(new int[] {
             561,
@@ -1321,7 +1321,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox3.Enabled = false;
-            this.fieldComboBox3.Field = NorriRel.FieldCtrls.eField.DSP_000_6_01;
+            this.fieldComboBox3.Field = FieldCtrls.eField.DSP_000_6_01;
             this.fieldComboBox3.FormattingEnabled = true;
             this.fieldComboBox3.Location = new System.Drawing.Point(252, 22);
             this.fieldComboBox3.Name = "fieldComboBox3";
@@ -1331,7 +1331,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_ExposureTime
             // 
             this.fieldReadOnlyTextBox_ExposureTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_ExposureTime.Field = NorriRel.FieldCtrls.eField.DSP_004_0_16;
+            this.fieldReadOnlyTextBox_ExposureTime.Field = FieldCtrls.eField.DSP_004_0_16;
             this.fieldReadOnlyTextBox_ExposureTime.Location = new System.Drawing.Point(26, 59);
             this.fieldReadOnlyTextBox_ExposureTime.Name = "fieldReadOnlyTextBox_ExposureTime";
             this.fieldReadOnlyTextBox_ExposureTime.ReadOnly = true;
@@ -1365,7 +1365,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox2.Enabled = false;
-            this.fieldComboBox2.Field = NorriRel.FieldCtrls.eField.DSP_003_0_04;
+            this.fieldComboBox2.Field = FieldCtrls.eField.DSP_003_0_04;
             this.fieldComboBox2.FormattingEnabled = true;
             this.fieldComboBox2.Location = new System.Drawing.Point(268, 144);
             this.fieldComboBox2.Name = "fieldComboBox2";
@@ -1375,7 +1375,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.DSP_003_0_04;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.DSP_003_0_04;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(26, 147);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -1388,7 +1388,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar4.AutoSize = false;
             this.fieldTrackBar4.Enabled = false;
-            this.fieldTrackBar4.Field = NorriRel.FieldCtrls.eField.DSP_001_0_08;
+            this.fieldTrackBar4.Field = FieldCtrls.eField.DSP_001_0_08;
             this.fieldTrackBar4.LargeChange = 15;
             this.fieldTrackBar4.Location = new System.Drawing.Point(248, 62);
             this.fieldTrackBar4.Maximum = 255;
@@ -1400,7 +1400,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown5
             // 
             this.fieldNumericUpDown5.Enabled = false;
-            this.fieldNumericUpDown5.Field = NorriRel.FieldCtrls.eField.DSP_001_0_08;
+            this.fieldNumericUpDown5.Field = FieldCtrls.eField.DSP_001_0_08;
             this.fieldNumericUpDown5.Location = new System.Drawing.Point(681, 62);
             this.fieldNumericUpDown5.Maximum = new decimal(new int[] {
             255,
@@ -1416,7 +1416,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox10
             // 
             this.fieldReadOnlyTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox10.Field = NorriRel.FieldCtrls.eField.DSP_001_0_08;
+            this.fieldReadOnlyTextBox10.Field = FieldCtrls.eField.DSP_001_0_08;
             this.fieldReadOnlyTextBox10.Location = new System.Drawing.Point(26, 64);
             this.fieldReadOnlyTextBox10.Name = "fieldReadOnlyTextBox10";
             this.fieldReadOnlyTextBox10.ReadOnly = true;
@@ -1430,7 +1430,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox1.Enabled = false;
-            this.fieldComboBox1.Field = NorriRel.FieldCtrls.eField.DSP_002_0_04;
+            this.fieldComboBox1.Field = FieldCtrls.eField.DSP_002_0_04;
             this.fieldComboBox1.FormattingEnabled = true;
             this.fieldComboBox1.Location = new System.Drawing.Point(268, 108);
             this.fieldComboBox1.Name = "fieldComboBox1";
@@ -1440,7 +1440,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox9
             // 
             this.fieldReadOnlyTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox9.Field = NorriRel.FieldCtrls.eField.DSP_002_0_04;
+            this.fieldReadOnlyTextBox9.Field = FieldCtrls.eField.DSP_002_0_04;
             this.fieldReadOnlyTextBox9.Location = new System.Drawing.Point(26, 111);
             this.fieldReadOnlyTextBox9.Name = "fieldReadOnlyTextBox9";
             this.fieldReadOnlyTextBox9.ReadOnly = true;
@@ -1454,7 +1454,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox5.Enabled = false;
-            this.fieldComboBox5.Field = NorriRel.FieldCtrls.eField.DSP_000_0_01;
+            this.fieldComboBox5.Field = FieldCtrls.eField.DSP_000_0_01;
             this.fieldComboBox5.FormattingEnabled = true;
             this.fieldComboBox5.Location = new System.Drawing.Point(252, 27);
             this.fieldComboBox5.Name = "fieldComboBox5";
@@ -1464,7 +1464,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox6
             // 
             this.fieldReadOnlyTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox6.Field = NorriRel.FieldCtrls.eField.DSP_000_0_01;
+            this.fieldReadOnlyTextBox6.Field = FieldCtrls.eField.DSP_000_0_01;
             this.fieldReadOnlyTextBox6.Location = new System.Drawing.Point(26, 30);
             this.fieldReadOnlyTextBox6.Name = "fieldReadOnlyTextBox6";
             this.fieldReadOnlyTextBox6.ReadOnly = true;
@@ -1515,7 +1515,7 @@ namespace NorriRel.TabPages
             // alcWeightGraph1
             // 
             this.alcWeightGraph1.ALCParam = new byte[9];
-            this.alcWeightGraph1.Field = NorriRel.FieldCtrls.eField.DSP_081_0_04;
+            this.alcWeightGraph1.Field = FieldCtrls.eField.DSP_081_0_04;
             this.alcWeightGraph1.Image = ((System.Drawing.Image)(resources.GetObject("alcWeightGraph1.Image")));
             this.alcWeightGraph1.Location = new System.Drawing.Point(18, 91);
             this.alcWeightGraph1.Name = "alcWeightGraph1";
@@ -1528,7 +1528,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar24.AutoSize = false;
             this.fieldTrackBar24.Enabled = false;
-            this.fieldTrackBar24.Field = NorriRel.FieldCtrls.eField.DSP_089_0_04;
+            this.fieldTrackBar24.Field = FieldCtrls.eField.DSP_089_0_04;
             this.fieldTrackBar24.LargeChange = 2;
             this.fieldTrackBar24.Location = new System.Drawing.Point(457, 266);
             this.fieldTrackBar24.Maximum = 15;
@@ -1540,7 +1540,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox30
             // 
             this.fieldReadOnlyTextBox30.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox30.Field = NorriRel.FieldCtrls.eField.DSP_089_0_04;
+            this.fieldReadOnlyTextBox30.Field = FieldCtrls.eField.DSP_089_0_04;
             this.fieldReadOnlyTextBox30.Location = new System.Drawing.Point(305, 268);
             this.fieldReadOnlyTextBox30.Name = "fieldReadOnlyTextBox30";
             this.fieldReadOnlyTextBox30.ReadOnly = true;
@@ -1552,7 +1552,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown24
             // 
             this.fieldNumericUpDown24.Enabled = false;
-            this.fieldNumericUpDown24.Field = NorriRel.FieldCtrls.eField.DSP_089_0_04;
+            this.fieldNumericUpDown24.Field = FieldCtrls.eField.DSP_089_0_04;
             this.fieldNumericUpDown24.Location = new System.Drawing.Point(681, 266);
             this.fieldNumericUpDown24.Maximum = new decimal(new int[] {
             15,
@@ -1569,7 +1569,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar23.AutoSize = false;
             this.fieldTrackBar23.Enabled = false;
-            this.fieldTrackBar23.Field = NorriRel.FieldCtrls.eField.DSP_088_0_04;
+            this.fieldTrackBar23.Field = FieldCtrls.eField.DSP_088_0_04;
             this.fieldTrackBar23.LargeChange = 2;
             this.fieldTrackBar23.Location = new System.Drawing.Point(457, 242);
             this.fieldTrackBar23.Maximum = 15;
@@ -1581,7 +1581,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox29
             // 
             this.fieldReadOnlyTextBox29.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox29.Field = NorriRel.FieldCtrls.eField.DSP_088_0_04;
+            this.fieldReadOnlyTextBox29.Field = FieldCtrls.eField.DSP_088_0_04;
             this.fieldReadOnlyTextBox29.Location = new System.Drawing.Point(305, 244);
             this.fieldReadOnlyTextBox29.Name = "fieldReadOnlyTextBox29";
             this.fieldReadOnlyTextBox29.ReadOnly = true;
@@ -1593,7 +1593,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown23
             // 
             this.fieldNumericUpDown23.Enabled = false;
-            this.fieldNumericUpDown23.Field = NorriRel.FieldCtrls.eField.DSP_088_0_04;
+            this.fieldNumericUpDown23.Field = FieldCtrls.eField.DSP_088_0_04;
             this.fieldNumericUpDown23.Location = new System.Drawing.Point(681, 242);
             this.fieldNumericUpDown23.Maximum = new decimal(new int[] {
             15,
@@ -1610,7 +1610,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar22.AutoSize = false;
             this.fieldTrackBar22.Enabled = false;
-            this.fieldTrackBar22.Field = NorriRel.FieldCtrls.eField.DSP_087_0_04;
+            this.fieldTrackBar22.Field = FieldCtrls.eField.DSP_087_0_04;
             this.fieldTrackBar22.LargeChange = 2;
             this.fieldTrackBar22.Location = new System.Drawing.Point(455, 218);
             this.fieldTrackBar22.Maximum = 15;
@@ -1622,7 +1622,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox28
             // 
             this.fieldReadOnlyTextBox28.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox28.Field = NorriRel.FieldCtrls.eField.DSP_087_0_04;
+            this.fieldReadOnlyTextBox28.Field = FieldCtrls.eField.DSP_087_0_04;
             this.fieldReadOnlyTextBox28.Location = new System.Drawing.Point(305, 220);
             this.fieldReadOnlyTextBox28.Name = "fieldReadOnlyTextBox28";
             this.fieldReadOnlyTextBox28.ReadOnly = true;
@@ -1634,7 +1634,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown22
             // 
             this.fieldNumericUpDown22.Enabled = false;
-            this.fieldNumericUpDown22.Field = NorriRel.FieldCtrls.eField.DSP_087_0_04;
+            this.fieldNumericUpDown22.Field = FieldCtrls.eField.DSP_087_0_04;
             this.fieldNumericUpDown22.Location = new System.Drawing.Point(681, 218);
             this.fieldNumericUpDown22.Maximum = new decimal(new int[] {
             15,
@@ -1651,7 +1651,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar21.AutoSize = false;
             this.fieldTrackBar21.Enabled = false;
-            this.fieldTrackBar21.Field = NorriRel.FieldCtrls.eField.DSP_086_0_04;
+            this.fieldTrackBar21.Field = FieldCtrls.eField.DSP_086_0_04;
             this.fieldTrackBar21.LargeChange = 2;
             this.fieldTrackBar21.Location = new System.Drawing.Point(457, 194);
             this.fieldTrackBar21.Maximum = 15;
@@ -1663,7 +1663,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox27
             // 
             this.fieldReadOnlyTextBox27.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox27.Field = NorriRel.FieldCtrls.eField.DSP_086_0_04;
+            this.fieldReadOnlyTextBox27.Field = FieldCtrls.eField.DSP_086_0_04;
             this.fieldReadOnlyTextBox27.Location = new System.Drawing.Point(305, 196);
             this.fieldReadOnlyTextBox27.Name = "fieldReadOnlyTextBox27";
             this.fieldReadOnlyTextBox27.ReadOnly = true;
@@ -1675,7 +1675,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown21
             // 
             this.fieldNumericUpDown21.Enabled = false;
-            this.fieldNumericUpDown21.Field = NorriRel.FieldCtrls.eField.DSP_086_0_04;
+            this.fieldNumericUpDown21.Field = FieldCtrls.eField.DSP_086_0_04;
             this.fieldNumericUpDown21.Location = new System.Drawing.Point(681, 194);
             this.fieldNumericUpDown21.Maximum = new decimal(new int[] {
             15,
@@ -1692,7 +1692,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar20.AutoSize = false;
             this.fieldTrackBar20.Enabled = false;
-            this.fieldTrackBar20.Field = NorriRel.FieldCtrls.eField.DSP_085_0_04;
+            this.fieldTrackBar20.Field = FieldCtrls.eField.DSP_085_0_04;
             this.fieldTrackBar20.LargeChange = 2;
             this.fieldTrackBar20.Location = new System.Drawing.Point(457, 170);
             this.fieldTrackBar20.Maximum = 15;
@@ -1704,7 +1704,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox26
             // 
             this.fieldReadOnlyTextBox26.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox26.Field = NorriRel.FieldCtrls.eField.DSP_085_0_04;
+            this.fieldReadOnlyTextBox26.Field = FieldCtrls.eField.DSP_085_0_04;
             this.fieldReadOnlyTextBox26.Location = new System.Drawing.Point(305, 172);
             this.fieldReadOnlyTextBox26.Name = "fieldReadOnlyTextBox26";
             this.fieldReadOnlyTextBox26.ReadOnly = true;
@@ -1716,7 +1716,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown20
             // 
             this.fieldNumericUpDown20.Enabled = false;
-            this.fieldNumericUpDown20.Field = NorriRel.FieldCtrls.eField.DSP_085_0_04;
+            this.fieldNumericUpDown20.Field = FieldCtrls.eField.DSP_085_0_04;
             this.fieldNumericUpDown20.Location = new System.Drawing.Point(681, 170);
             this.fieldNumericUpDown20.Maximum = new decimal(new int[] {
             15,
@@ -1733,7 +1733,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar19.AutoSize = false;
             this.fieldTrackBar19.Enabled = false;
-            this.fieldTrackBar19.Field = NorriRel.FieldCtrls.eField.DSP_084_0_04;
+            this.fieldTrackBar19.Field = FieldCtrls.eField.DSP_084_0_04;
             this.fieldTrackBar19.LargeChange = 2;
             this.fieldTrackBar19.Location = new System.Drawing.Point(457, 146);
             this.fieldTrackBar19.Maximum = 15;
@@ -1745,7 +1745,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox25
             // 
             this.fieldReadOnlyTextBox25.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox25.Field = NorriRel.FieldCtrls.eField.DSP_084_0_04;
+            this.fieldReadOnlyTextBox25.Field = FieldCtrls.eField.DSP_084_0_04;
             this.fieldReadOnlyTextBox25.Location = new System.Drawing.Point(305, 148);
             this.fieldReadOnlyTextBox25.Name = "fieldReadOnlyTextBox25";
             this.fieldReadOnlyTextBox25.ReadOnly = true;
@@ -1757,7 +1757,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown19
             // 
             this.fieldNumericUpDown19.Enabled = false;
-            this.fieldNumericUpDown19.Field = NorriRel.FieldCtrls.eField.DSP_084_0_04;
+            this.fieldNumericUpDown19.Field = FieldCtrls.eField.DSP_084_0_04;
             this.fieldNumericUpDown19.Location = new System.Drawing.Point(681, 146);
             this.fieldNumericUpDown19.Maximum = new decimal(new int[] {
             15,
@@ -1774,7 +1774,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar18.AutoSize = false;
             this.fieldTrackBar18.Enabled = false;
-            this.fieldTrackBar18.Field = NorriRel.FieldCtrls.eField.DSP_083_0_04;
+            this.fieldTrackBar18.Field = FieldCtrls.eField.DSP_083_0_04;
             this.fieldTrackBar18.LargeChange = 2;
             this.fieldTrackBar18.Location = new System.Drawing.Point(457, 122);
             this.fieldTrackBar18.Maximum = 15;
@@ -1786,7 +1786,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox24
             // 
             this.fieldReadOnlyTextBox24.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox24.Field = NorriRel.FieldCtrls.eField.DSP_083_0_04;
+            this.fieldReadOnlyTextBox24.Field = FieldCtrls.eField.DSP_083_0_04;
             this.fieldReadOnlyTextBox24.Location = new System.Drawing.Point(305, 124);
             this.fieldReadOnlyTextBox24.Name = "fieldReadOnlyTextBox24";
             this.fieldReadOnlyTextBox24.ReadOnly = true;
@@ -1798,7 +1798,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown18
             // 
             this.fieldNumericUpDown18.Enabled = false;
-            this.fieldNumericUpDown18.Field = NorriRel.FieldCtrls.eField.DSP_083_0_04;
+            this.fieldNumericUpDown18.Field = FieldCtrls.eField.DSP_083_0_04;
             this.fieldNumericUpDown18.Location = new System.Drawing.Point(681, 122);
             this.fieldNumericUpDown18.Maximum = new decimal(new int[] {
             15,
@@ -1815,7 +1815,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar17.AutoSize = false;
             this.fieldTrackBar17.Enabled = false;
-            this.fieldTrackBar17.Field = NorriRel.FieldCtrls.eField.DSP_082_0_04;
+            this.fieldTrackBar17.Field = FieldCtrls.eField.DSP_082_0_04;
             this.fieldTrackBar17.LargeChange = 2;
             this.fieldTrackBar17.Location = new System.Drawing.Point(457, 98);
             this.fieldTrackBar17.Maximum = 15;
@@ -1827,7 +1827,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox23
             // 
             this.fieldReadOnlyTextBox23.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox23.Field = NorriRel.FieldCtrls.eField.DSP_082_0_04;
+            this.fieldReadOnlyTextBox23.Field = FieldCtrls.eField.DSP_082_0_04;
             this.fieldReadOnlyTextBox23.Location = new System.Drawing.Point(305, 100);
             this.fieldReadOnlyTextBox23.Name = "fieldReadOnlyTextBox23";
             this.fieldReadOnlyTextBox23.ReadOnly = true;
@@ -1839,7 +1839,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown17
             // 
             this.fieldNumericUpDown17.Enabled = false;
-            this.fieldNumericUpDown17.Field = NorriRel.FieldCtrls.eField.DSP_082_0_04;
+            this.fieldNumericUpDown17.Field = FieldCtrls.eField.DSP_082_0_04;
             this.fieldNumericUpDown17.Location = new System.Drawing.Point(681, 98);
             this.fieldNumericUpDown17.Maximum = new decimal(new int[] {
             15,
@@ -1855,7 +1855,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox22
             // 
             this.fieldReadOnlyTextBox22.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox22.Field = NorriRel.FieldCtrls.eField.DSP_080_0_01;
+            this.fieldReadOnlyTextBox22.Field = FieldCtrls.eField.DSP_080_0_01;
             this.fieldReadOnlyTextBox22.Location = new System.Drawing.Point(26, 33);
             this.fieldReadOnlyTextBox22.Name = "fieldReadOnlyTextBox22";
             this.fieldReadOnlyTextBox22.ReadOnly = true;
@@ -1869,7 +1869,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox6.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox6.Enabled = false;
-            this.fieldComboBox6.Field = NorriRel.FieldCtrls.eField.DSP_080_0_01;
+            this.fieldComboBox6.Field = FieldCtrls.eField.DSP_080_0_01;
             this.fieldComboBox6.FormattingEnabled = true;
             this.fieldComboBox6.Location = new System.Drawing.Point(252, 30);
             this.fieldComboBox6.Name = "fieldComboBox6";
@@ -1880,7 +1880,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar16.AutoSize = false;
             this.fieldTrackBar16.Enabled = false;
-            this.fieldTrackBar16.Field = NorriRel.FieldCtrls.eField.DSP_081_0_04;
+            this.fieldTrackBar16.Field = FieldCtrls.eField.DSP_081_0_04;
             this.fieldTrackBar16.LargeChange = 2;
             this.fieldTrackBar16.Location = new System.Drawing.Point(457, 74);
             this.fieldTrackBar16.Maximum = 15;
@@ -1892,7 +1892,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox21
             // 
             this.fieldReadOnlyTextBox21.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox21.Field = NorriRel.FieldCtrls.eField.DSP_081_0_04;
+            this.fieldReadOnlyTextBox21.Field = FieldCtrls.eField.DSP_081_0_04;
             this.fieldReadOnlyTextBox21.Location = new System.Drawing.Point(305, 76);
             this.fieldReadOnlyTextBox21.Name = "fieldReadOnlyTextBox21";
             this.fieldReadOnlyTextBox21.ReadOnly = true;
@@ -1904,7 +1904,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown16
             // 
             this.fieldNumericUpDown16.Enabled = false;
-            this.fieldNumericUpDown16.Field = NorriRel.FieldCtrls.eField.DSP_081_0_04;
+            this.fieldNumericUpDown16.Field = FieldCtrls.eField.DSP_081_0_04;
             this.fieldNumericUpDown16.Location = new System.Drawing.Point(681, 74);
             this.fieldNumericUpDown16.Maximum = new decimal(new int[] {
             15,
@@ -1922,7 +1922,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox7.Enabled = false;
-            this.fieldComboBox7.Field = NorriRel.FieldCtrls.eField.DSP_000_5_01;
+            this.fieldComboBox7.Field = FieldCtrls.eField.DSP_000_5_01;
             this.fieldComboBox7.FormattingEnabled = true;
             this.fieldComboBox7.Location = new System.Drawing.Point(268, 181);
             this.fieldComboBox7.Name = "fieldComboBox7";
@@ -1932,7 +1932,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox2
             // 
             this.fieldReadOnlyTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox2.Field = NorriRel.FieldCtrls.eField.DSP_000_5_01;
+            this.fieldReadOnlyTextBox2.Field = FieldCtrls.eField.DSP_000_5_01;
             this.fieldReadOnlyTextBox2.Location = new System.Drawing.Point(26, 184);
             this.fieldReadOnlyTextBox2.Name = "fieldReadOnlyTextBox2";
             this.fieldReadOnlyTextBox2.ReadOnly = true;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using NorriRel.FieldCtrls;
+using FieldCtrls;
 using System.Drawing;
 
 namespace NorriRel.TabPages
@@ -73,46 +73,46 @@ namespace NorriRel.TabPages
         private void InitializeComponent()
         {
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox3 = new NorriRel.FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox3 = new FieldCtrls.FieldComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.fieldTrackBar7 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown8 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox13 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar6 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown7 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox12 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar5 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown6 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox11 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar4 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown5 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox10 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox1 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox9 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox5 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox6 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar7 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown8 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox13 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar6 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown7 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox12 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar5 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown6 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox11 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar4 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown5 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox10 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox1 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox9 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox5 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox6 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox_DVIOutputRange = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox_DVIOutputRange = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox8 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox5 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox7 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox15 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox_DVIOutputRange = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox_DVIOutputRange = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox8 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox5 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox7 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox15 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.fieldInfoTextBox1 = new NorriRel.FieldCtrls.FieldInfoTextBox();
-            this.fieldTrackBar3 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox8 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown3 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar2 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox4 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown2 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldTrackBar1 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldReadOnlyTextBox2 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldNumericUpDown1 = new NorriRel.FieldCtrls.FieldNumericUpDown();
+            this.fieldInfoTextBox1 = new FieldCtrls.FieldInfoTextBox();
+            this.fieldTrackBar3 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox8 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown3 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar2 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox4 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown2 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldTrackBar1 = new FieldCtrls.FieldTrackBar();
+            this.fieldReadOnlyTextBox2 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldNumericUpDown1 = new FieldCtrls.FieldNumericUpDown();
             this.groupBoxSensor = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox2 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox2 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox4.SuspendLayout();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldTrackBar7)).BeginInit();
@@ -148,7 +148,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.UCM_000_0_03;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.UCM_000_0_03;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -162,7 +162,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox3.Enabled = false;
-            this.fieldComboBox3.Field = NorriRel.FieldCtrls.eField.UCM_000_0_03;
+            this.fieldComboBox3.Field = FieldCtrls.eField.UCM_000_0_03;
             this.fieldComboBox3.FormattingEnabled = true;
             this.fieldComboBox3.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox3.Name = "fieldComboBox3";
@@ -198,7 +198,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar7.AutoSize = false;
             this.fieldTrackBar7.Enabled = false;
-            this.fieldTrackBar7.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldTrackBar7.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldTrackBar7.LargeChange = 15;
             this.fieldTrackBar7.Location = new System.Drawing.Point(249, 191);
             this.fieldTrackBar7.Maximum = 255;
@@ -210,7 +210,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown8
             // 
             this.fieldNumericUpDown8.Enabled = false;
-            this.fieldNumericUpDown8.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldNumericUpDown8.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldNumericUpDown8.Location = new System.Drawing.Point(681, 191);
             this.fieldNumericUpDown8.Maximum = new decimal(new int[] {
             255,
@@ -226,7 +226,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox13
             // 
             this.fieldReadOnlyTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox13.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldReadOnlyTextBox13.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldReadOnlyTextBox13.Location = new System.Drawing.Point(26, 193);
             this.fieldReadOnlyTextBox13.Name = "fieldReadOnlyTextBox13";
             this.fieldReadOnlyTextBox13.ReadOnly = true;
@@ -239,7 +239,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar6.AutoSize = false;
             this.fieldTrackBar6.Enabled = false;
-            this.fieldTrackBar6.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldTrackBar6.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldTrackBar6.LargeChange = 15;
             this.fieldTrackBar6.Location = new System.Drawing.Point(248, 159);
             this.fieldTrackBar6.Maximum = 255;
@@ -251,7 +251,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown7
             // 
             this.fieldNumericUpDown7.Enabled = false;
-            this.fieldNumericUpDown7.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldNumericUpDown7.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldNumericUpDown7.Location = new System.Drawing.Point(681, 159);
             this.fieldNumericUpDown7.Maximum = new decimal(new int[] {
             255,
@@ -267,7 +267,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox12
             // 
             this.fieldReadOnlyTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox12.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldReadOnlyTextBox12.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldReadOnlyTextBox12.Location = new System.Drawing.Point(26, 161);
             this.fieldReadOnlyTextBox12.Name = "fieldReadOnlyTextBox12";
             this.fieldReadOnlyTextBox12.ReadOnly = true;
@@ -280,7 +280,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar5.AutoSize = false;
             this.fieldTrackBar5.Enabled = false;
-            this.fieldTrackBar5.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldTrackBar5.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldTrackBar5.LargeChange = 15;
             this.fieldTrackBar5.Location = new System.Drawing.Point(248, 127);
             this.fieldTrackBar5.Maximum = 255;
@@ -292,7 +292,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown6
             // 
             this.fieldNumericUpDown6.Enabled = false;
-            this.fieldNumericUpDown6.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldNumericUpDown6.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldNumericUpDown6.Location = new System.Drawing.Point(681, 127);
             this.fieldNumericUpDown6.Maximum = new decimal(new int[] {
             255,
@@ -308,7 +308,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox11
             // 
             this.fieldReadOnlyTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox11.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldReadOnlyTextBox11.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldReadOnlyTextBox11.Location = new System.Drawing.Point(26, 129);
             this.fieldReadOnlyTextBox11.Name = "fieldReadOnlyTextBox11";
             this.fieldReadOnlyTextBox11.ReadOnly = true;
@@ -321,7 +321,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar4.AutoSize = false;
             this.fieldTrackBar4.Enabled = false;
-            this.fieldTrackBar4.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldTrackBar4.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldTrackBar4.LargeChange = 15;
             this.fieldTrackBar4.Location = new System.Drawing.Point(248, 95);
             this.fieldTrackBar4.Maximum = 255;
@@ -333,7 +333,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown5
             // 
             this.fieldNumericUpDown5.Enabled = false;
-            this.fieldNumericUpDown5.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldNumericUpDown5.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldNumericUpDown5.Location = new System.Drawing.Point(681, 95);
             this.fieldNumericUpDown5.Maximum = new decimal(new int[] {
             255,
@@ -349,7 +349,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox10
             // 
             this.fieldReadOnlyTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox10.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldReadOnlyTextBox10.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldReadOnlyTextBox10.Location = new System.Drawing.Point(26, 97);
             this.fieldReadOnlyTextBox10.Name = "fieldReadOnlyTextBox10";
             this.fieldReadOnlyTextBox10.ReadOnly = true;
@@ -363,7 +363,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox1.Enabled = false;
-            this.fieldComboBox1.Field = NorriRel.FieldCtrls.eField.UCM_050_3_01;
+            this.fieldComboBox1.Field = FieldCtrls.eField.UCM_050_3_01;
             this.fieldComboBox1.FormattingEnabled = true;
             this.fieldComboBox1.Location = new System.Drawing.Point(252, 59);
             this.fieldComboBox1.Name = "fieldComboBox1";
@@ -373,7 +373,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox9
             // 
             this.fieldReadOnlyTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox9.Field = NorriRel.FieldCtrls.eField.UCM_050_3_01;
+            this.fieldReadOnlyTextBox9.Field = FieldCtrls.eField.UCM_050_3_01;
             this.fieldReadOnlyTextBox9.Location = new System.Drawing.Point(26, 62);
             this.fieldReadOnlyTextBox9.Name = "fieldReadOnlyTextBox9";
             this.fieldReadOnlyTextBox9.ReadOnly = true;
@@ -387,7 +387,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox5.Enabled = false;
-            this.fieldComboBox5.Field = NorriRel.FieldCtrls.eField.UCM_050_0_03;
+            this.fieldComboBox5.Field = FieldCtrls.eField.UCM_050_0_03;
             this.fieldComboBox5.FormattingEnabled = true;
             this.fieldComboBox5.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox5.Name = "fieldComboBox5";
@@ -397,7 +397,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox6
             // 
             this.fieldReadOnlyTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox6.Field = NorriRel.FieldCtrls.eField.UCM_050_0_03;
+            this.fieldReadOnlyTextBox6.Field = FieldCtrls.eField.UCM_050_0_03;
             this.fieldReadOnlyTextBox6.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox6.Name = "fieldReadOnlyTextBox6";
             this.fieldReadOnlyTextBox6.ReadOnly = true;
@@ -426,7 +426,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox_DVIOutputRange.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox_DVIOutputRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox_DVIOutputRange.Enabled = false;
-            this.fieldComboBox_DVIOutputRange.Field = NorriRel.FieldCtrls.eField.UCM_05C_0_01;
+            this.fieldComboBox_DVIOutputRange.Field = FieldCtrls.eField.UCM_05C_0_01;
             this.fieldComboBox_DVIOutputRange.FormattingEnabled = true;
             this.fieldComboBox_DVIOutputRange.Location = new System.Drawing.Point(252, 92);
             this.fieldComboBox_DVIOutputRange.Name = "fieldComboBox_DVIOutputRange";
@@ -436,7 +436,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_DVIOutputRange
             // 
             this.fieldReadOnlyTextBox_DVIOutputRange.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_DVIOutputRange.Field = NorriRel.FieldCtrls.eField.UCM_05C_0_01;
+            this.fieldReadOnlyTextBox_DVIOutputRange.Field = FieldCtrls.eField.UCM_05C_0_01;
             this.fieldReadOnlyTextBox_DVIOutputRange.Location = new System.Drawing.Point(26, 95);
             this.fieldReadOnlyTextBox_DVIOutputRange.Name = "fieldReadOnlyTextBox_DVIOutputRange";
             this.fieldReadOnlyTextBox_DVIOutputRange.ReadOnly = true;
@@ -450,7 +450,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox8.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox8.Enabled = false;
-            this.fieldComboBox8.Field = NorriRel.FieldCtrls.eField.UCM_055_0_01;
+            this.fieldComboBox8.Field = FieldCtrls.eField.UCM_055_0_01;
             this.fieldComboBox8.FormattingEnabled = true;
             this.fieldComboBox8.Location = new System.Drawing.Point(252, 58);
             this.fieldComboBox8.Name = "fieldComboBox8";
@@ -460,7 +460,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox5
             // 
             this.fieldReadOnlyTextBox5.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox5.Field = NorriRel.FieldCtrls.eField.UCM_055_0_01;
+            this.fieldReadOnlyTextBox5.Field = FieldCtrls.eField.UCM_055_0_01;
             this.fieldReadOnlyTextBox5.Location = new System.Drawing.Point(26, 61);
             this.fieldReadOnlyTextBox5.Name = "fieldReadOnlyTextBox5";
             this.fieldReadOnlyTextBox5.ReadOnly = true;
@@ -474,7 +474,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox7.Enabled = false;
-            this.fieldComboBox7.Field = NorriRel.FieldCtrls.eField.UCM_055_1_02;
+            this.fieldComboBox7.Field = FieldCtrls.eField.UCM_055_1_02;
             this.fieldComboBox7.FormattingEnabled = true;
             this.fieldComboBox7.Location = new System.Drawing.Point(252, 24);
             this.fieldComboBox7.Name = "fieldComboBox7";
@@ -484,7 +484,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox15
             // 
             this.fieldReadOnlyTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox15.Field = NorriRel.FieldCtrls.eField.UCM_055_1_02;
+            this.fieldReadOnlyTextBox15.Field = FieldCtrls.eField.UCM_055_1_02;
             this.fieldReadOnlyTextBox15.Location = new System.Drawing.Point(26, 27);
             this.fieldReadOnlyTextBox15.Name = "fieldReadOnlyTextBox15";
             this.fieldReadOnlyTextBox15.ReadOnly = true;
@@ -516,8 +516,8 @@ namespace NorriRel.TabPages
             // 
             this.fieldInfoTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.fieldInfoTextBox1.Enabled = false;
-            this.fieldInfoTextBox1.Field = NorriRel.FieldCtrls.eField.UCM_056_0_07;
-            this.fieldInfoTextBox1.InfoType = NorriRel.FieldCtrls.eInfoType.EZoom;
+            this.fieldInfoTextBox1.Field = FieldCtrls.eField.UCM_056_0_07;
+            this.fieldInfoTextBox1.InfoType = FieldCtrls.eInfoType.EZoom;
             this.fieldInfoTextBox1.Location = new System.Drawing.Point(681, 53);
             this.fieldInfoTextBox1.Name = "fieldInfoTextBox1";
             this.fieldInfoTextBox1.ReadOnly = true;
@@ -530,7 +530,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar3.AutoSize = false;
             this.fieldTrackBar3.Enabled = false;
-            this.fieldTrackBar3.Field = NorriRel.FieldCtrls.eField.UCM_05A_0_11;
+            this.fieldTrackBar3.Field = FieldCtrls.eField.UCM_05A_0_11;
             this.fieldTrackBar3.LargeChange = 127;
             this.fieldTrackBar3.Location = new System.Drawing.Point(248, 132);
             this.fieldTrackBar3.Maximum = 1023;
@@ -544,7 +544,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox8
             // 
             this.fieldReadOnlyTextBox8.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox8.Field = NorriRel.FieldCtrls.eField.UCM_05A_0_11;
+            this.fieldReadOnlyTextBox8.Field = FieldCtrls.eField.UCM_05A_0_11;
             this.fieldReadOnlyTextBox8.Location = new System.Drawing.Point(26, 134);
             this.fieldReadOnlyTextBox8.Name = "fieldReadOnlyTextBox8";
             this.fieldReadOnlyTextBox8.ReadOnly = true;
@@ -556,7 +556,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown3
             // 
             this.fieldNumericUpDown3.Enabled = false;
-            this.fieldNumericUpDown3.Field = NorriRel.FieldCtrls.eField.UCM_05A_0_11;
+            this.fieldNumericUpDown3.Field = FieldCtrls.eField.UCM_05A_0_11;
             this.fieldNumericUpDown3.Location = new System.Drawing.Point(681, 132);
             this.fieldNumericUpDown3.Maximum = new decimal(new int[] {
             1023,
@@ -578,7 +578,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar2.AutoSize = false;
             this.fieldTrackBar2.Enabled = false;
-            this.fieldTrackBar2.Field = NorriRel.FieldCtrls.eField.UCM_058_0_11;
+            this.fieldTrackBar2.Field = FieldCtrls.eField.UCM_058_0_11;
             this.fieldTrackBar2.LargeChange = 127;
             this.fieldTrackBar2.Location = new System.Drawing.Point(248, 98);
             this.fieldTrackBar2.Maximum = 1023;
@@ -592,7 +592,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox4
             // 
             this.fieldReadOnlyTextBox4.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox4.Field = NorriRel.FieldCtrls.eField.UCM_058_0_11;
+            this.fieldReadOnlyTextBox4.Field = FieldCtrls.eField.UCM_058_0_11;
             this.fieldReadOnlyTextBox4.Location = new System.Drawing.Point(26, 100);
             this.fieldReadOnlyTextBox4.Name = "fieldReadOnlyTextBox4";
             this.fieldReadOnlyTextBox4.ReadOnly = true;
@@ -604,7 +604,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown2
             // 
             this.fieldNumericUpDown2.Enabled = false;
-            this.fieldNumericUpDown2.Field = NorriRel.FieldCtrls.eField.UCM_058_0_11;
+            this.fieldNumericUpDown2.Field = FieldCtrls.eField.UCM_058_0_11;
             this.fieldNumericUpDown2.Location = new System.Drawing.Point(681, 98);
             this.fieldNumericUpDown2.Maximum = new decimal(new int[] {
             1023,
@@ -626,7 +626,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar1.AutoSize = false;
             this.fieldTrackBar1.Enabled = false;
-            this.fieldTrackBar1.Field = NorriRel.FieldCtrls.eField.UCM_056_0_07;
+            this.fieldTrackBar1.Field = FieldCtrls.eField.UCM_056_0_07;
             this.fieldTrackBar1.LargeChange = 7;
             this.fieldTrackBar1.Location = new System.Drawing.Point(248, 28);
             this.fieldTrackBar1.Maximum = 127;
@@ -638,7 +638,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox2
             // 
             this.fieldReadOnlyTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox2.Field = NorriRel.FieldCtrls.eField.UCM_056_0_07;
+            this.fieldReadOnlyTextBox2.Field = FieldCtrls.eField.UCM_056_0_07;
             this.fieldReadOnlyTextBox2.Location = new System.Drawing.Point(26, 30);
             this.fieldReadOnlyTextBox2.Name = "fieldReadOnlyTextBox2";
             this.fieldReadOnlyTextBox2.ReadOnly = true;
@@ -650,7 +650,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown1
             // 
             this.fieldNumericUpDown1.Enabled = false;
-            this.fieldNumericUpDown1.Field = NorriRel.FieldCtrls.eField.UCM_056_0_07;
+            this.fieldNumericUpDown1.Field = FieldCtrls.eField.UCM_056_0_07;
             this.fieldNumericUpDown1.Location = new System.Drawing.Point(681, 28);
             this.fieldNumericUpDown1.Maximum = new decimal(new int[] {
             127,
@@ -679,7 +679,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox2.Enabled = false;
-            this.fieldComboBox2.Field = NorriRel.FieldCtrls.eField.UCM_05D_0_01;
+            this.fieldComboBox2.Field = FieldCtrls.eField.UCM_05D_0_01;
             this.fieldComboBox2.FormattingEnabled = true;
             this.fieldComboBox2.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox2.Name = "fieldComboBox2";
@@ -689,7 +689,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.UCM_05D_0_01;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.UCM_05D_0_01;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
@@ -736,52 +736,52 @@ namespace NorriRel.TabPages
         }
 
         private System.Windows.Forms.GroupBox groupBox4;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox3;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox1;
+        private FieldCtrls.FieldComboBox fieldComboBox3;
         private System.Windows.Forms.GroupBox groupBox3;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar7;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown8;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox13;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar6;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown7;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox12;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar5;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown6;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox11;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar4;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown5;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox10;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox1;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox9;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox5;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox6;
+        private FieldCtrls.FieldTrackBar fieldTrackBar7;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown8;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox13;
+        private FieldCtrls.FieldTrackBar fieldTrackBar6;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown7;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox12;
+        private FieldCtrls.FieldTrackBar fieldTrackBar5;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown6;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox11;
+        private FieldCtrls.FieldTrackBar fieldTrackBar4;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown5;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox10;
+        private FieldCtrls.FieldComboBox fieldComboBox1;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox9;
+        private FieldCtrls.FieldComboBox fieldComboBox5;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox6;
         private System.Windows.Forms.GroupBox groupBox1;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox7;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox15;
+        private FieldCtrls.FieldComboBox fieldComboBox7;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox15;
         private System.Windows.Forms.GroupBox groupBox2;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox8;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox5;
+        private FieldCtrls.FieldComboBox fieldComboBox8;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox5;
         /// <summary>
         /// Shown only for DVI cameras; hidden otherwise by mInitializeTab.
         /// </summary>
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox_DVIOutputRange;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox_DVIOutputRange;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar1;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown1;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar3;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox8;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown3;
-        private NorriRel.FieldCtrls.FieldTrackBar fieldTrackBar2;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox4;
-        private NorriRel.FieldCtrls.FieldNumericUpDown fieldNumericUpDown2;
-        private NorriRel.FieldCtrls.FieldInfoTextBox fieldInfoTextBox1;
+        private FieldCtrls.FieldComboBox fieldComboBox_DVIOutputRange;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox_DVIOutputRange;
+        private FieldCtrls.FieldTrackBar fieldTrackBar1;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox2;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown1;
+        private FieldCtrls.FieldTrackBar fieldTrackBar3;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox8;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown3;
+        private FieldCtrls.FieldTrackBar fieldTrackBar2;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox4;
+        private FieldCtrls.FieldNumericUpDown fieldNumericUpDown2;
+        private FieldCtrls.FieldInfoTextBox fieldInfoTextBox1;
         /// <summary>
         /// Shown only when the firmware base version is 18 or later.
         /// </summary>
         private System.Windows.Forms.GroupBox groupBoxSensor;
-        private NorriRel.FieldCtrls.FieldComboBox fieldComboBox2;
-        private NorriRel.FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
+        private FieldCtrls.FieldComboBox fieldComboBox2;
+        private FieldCtrls.FieldReadOnlyTextBox fieldReadOnlyTextBox3;
 
         #endregion
     }

@@ -29,33 +29,33 @@ namespace NorriRel.TabPages
         private void InitializeComponent()
         {
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.fieldReadOnlyTextBox1 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox3 = new NorriRel.FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox1 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox3 = new FieldCtrls.FieldComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.fieldTrackBar7 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown8 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox13 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar6 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown7 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox12 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar5 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown6 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox11 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldTrackBar4 = new NorriRel.FieldCtrls.FieldTrackBar();
-            this.fieldNumericUpDown5 = new NorriRel.FieldCtrls.FieldNumericUpDown();
-            this.fieldReadOnlyTextBox10 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox1 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox9 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox5 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox6 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar7 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown8 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox13 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar6 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown7 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox12 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar5 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown6 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox11 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldTrackBar4 = new FieldCtrls.FieldTrackBar();
+            this.fieldNumericUpDown5 = new FieldCtrls.FieldNumericUpDown();
+            this.fieldReadOnlyTextBox10 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox1 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox9 = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox5 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox6 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox_DVIOutputRange = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox_DVIOutputRange = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
-            this.fieldComboBox7 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox15 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox_DVIOutputRange = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox_DVIOutputRange = new FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox7 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox15 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBoxSensor = new System.Windows.Forms.GroupBox();
-            this.fieldComboBox2 = new NorriRel.FieldCtrls.FieldComboBox();
-            this.fieldReadOnlyTextBox3 = new NorriRel.FieldCtrls.FieldReadOnlyTextBox();
+            this.fieldComboBox2 = new FieldCtrls.FieldComboBox();
+            this.fieldReadOnlyTextBox3 = new FieldCtrls.FieldReadOnlyTextBox();
             this.groupBox4.SuspendLayout();
             this.groupBox3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fieldTrackBar7)).BeginInit();
@@ -84,7 +84,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox1
             // 
             this.fieldReadOnlyTextBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox1.Field = NorriRel.FieldCtrls.eField.UCM_000_0_03;
+            this.fieldReadOnlyTextBox1.Field = FieldCtrls.eField.UCM_000_0_03;
             this.fieldReadOnlyTextBox1.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox1.Name = "fieldReadOnlyTextBox1";
             this.fieldReadOnlyTextBox1.ReadOnly = true;
@@ -98,7 +98,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox3.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox3.Enabled = false;
-            this.fieldComboBox3.Field = NorriRel.FieldCtrls.eField.UCM_000_0_03;
+            this.fieldComboBox3.Field = FieldCtrls.eField.UCM_000_0_03;
             this.fieldComboBox3.FormattingEnabled = true;
             this.fieldComboBox3.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox3.Name = "fieldComboBox3";
@@ -134,7 +134,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar7.AutoSize = false;
             this.fieldTrackBar7.Enabled = false;
-            this.fieldTrackBar7.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldTrackBar7.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldTrackBar7.LargeChange = 15;
             this.fieldTrackBar7.Location = new System.Drawing.Point(249, 191);
             this.fieldTrackBar7.Maximum = 255;
@@ -146,7 +146,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown8
             // 
             this.fieldNumericUpDown8.Enabled = false;
-            this.fieldNumericUpDown8.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldNumericUpDown8.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldNumericUpDown8.Location = new System.Drawing.Point(681, 191);
             this.fieldNumericUpDown8.Maximum = new decimal(new int[] {
             255,
@@ -162,7 +162,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox13
             // 
             this.fieldReadOnlyTextBox13.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox13.Field = NorriRel.FieldCtrls.eField.UCM_054_0_08;
+            this.fieldReadOnlyTextBox13.Field = FieldCtrls.eField.UCM_054_0_08;
             this.fieldReadOnlyTextBox13.Location = new System.Drawing.Point(26, 193);
             this.fieldReadOnlyTextBox13.Name = "fieldReadOnlyTextBox13";
             this.fieldReadOnlyTextBox13.ReadOnly = true;
@@ -175,7 +175,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar6.AutoSize = false;
             this.fieldTrackBar6.Enabled = false;
-            this.fieldTrackBar6.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldTrackBar6.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldTrackBar6.LargeChange = 15;
             this.fieldTrackBar6.Location = new System.Drawing.Point(248, 159);
             this.fieldTrackBar6.Maximum = 255;
@@ -187,7 +187,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown7
             // 
             this.fieldNumericUpDown7.Enabled = false;
-            this.fieldNumericUpDown7.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldNumericUpDown7.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldNumericUpDown7.Location = new System.Drawing.Point(681, 159);
             this.fieldNumericUpDown7.Maximum = new decimal(new int[] {
             255,
@@ -203,7 +203,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox12
             // 
             this.fieldReadOnlyTextBox12.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox12.Field = NorriRel.FieldCtrls.eField.UCM_053_0_08;
+            this.fieldReadOnlyTextBox12.Field = FieldCtrls.eField.UCM_053_0_08;
             this.fieldReadOnlyTextBox12.Location = new System.Drawing.Point(26, 161);
             this.fieldReadOnlyTextBox12.Name = "fieldReadOnlyTextBox12";
             this.fieldReadOnlyTextBox12.ReadOnly = true;
@@ -216,7 +216,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar5.AutoSize = false;
             this.fieldTrackBar5.Enabled = false;
-            this.fieldTrackBar5.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldTrackBar5.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldTrackBar5.LargeChange = 15;
             this.fieldTrackBar5.Location = new System.Drawing.Point(248, 127);
             this.fieldTrackBar5.Maximum = 255;
@@ -228,7 +228,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown6
             // 
             this.fieldNumericUpDown6.Enabled = false;
-            this.fieldNumericUpDown6.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldNumericUpDown6.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldNumericUpDown6.Location = new System.Drawing.Point(681, 127);
             this.fieldNumericUpDown6.Maximum = new decimal(new int[] {
             255,
@@ -244,7 +244,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox11
             // 
             this.fieldReadOnlyTextBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox11.Field = NorriRel.FieldCtrls.eField.UCM_052_0_08;
+            this.fieldReadOnlyTextBox11.Field = FieldCtrls.eField.UCM_052_0_08;
             this.fieldReadOnlyTextBox11.Location = new System.Drawing.Point(26, 129);
             this.fieldReadOnlyTextBox11.Name = "fieldReadOnlyTextBox11";
             this.fieldReadOnlyTextBox11.ReadOnly = true;
@@ -257,7 +257,7 @@ namespace NorriRel.TabPages
             // 
             this.fieldTrackBar4.AutoSize = false;
             this.fieldTrackBar4.Enabled = false;
-            this.fieldTrackBar4.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldTrackBar4.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldTrackBar4.LargeChange = 15;
             this.fieldTrackBar4.Location = new System.Drawing.Point(248, 95);
             this.fieldTrackBar4.Maximum = 255;
@@ -269,7 +269,7 @@ namespace NorriRel.TabPages
             // fieldNumericUpDown5
             // 
             this.fieldNumericUpDown5.Enabled = false;
-            this.fieldNumericUpDown5.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldNumericUpDown5.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldNumericUpDown5.Location = new System.Drawing.Point(681, 95);
             this.fieldNumericUpDown5.Maximum = new decimal(new int[] {
             255,
@@ -285,7 +285,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox10
             // 
             this.fieldReadOnlyTextBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox10.Field = NorriRel.FieldCtrls.eField.UCM_051_0_08;
+            this.fieldReadOnlyTextBox10.Field = FieldCtrls.eField.UCM_051_0_08;
             this.fieldReadOnlyTextBox10.Location = new System.Drawing.Point(26, 97);
             this.fieldReadOnlyTextBox10.Name = "fieldReadOnlyTextBox10";
             this.fieldReadOnlyTextBox10.ReadOnly = true;
@@ -299,7 +299,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox1.Enabled = false;
-            this.fieldComboBox1.Field = NorriRel.FieldCtrls.eField.UCM_050_3_01;
+            this.fieldComboBox1.Field = FieldCtrls.eField.UCM_050_3_01;
             this.fieldComboBox1.FormattingEnabled = true;
             this.fieldComboBox1.Location = new System.Drawing.Point(252, 59);
             this.fieldComboBox1.Name = "fieldComboBox1";
@@ -309,7 +309,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox9
             // 
             this.fieldReadOnlyTextBox9.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox9.Field = NorriRel.FieldCtrls.eField.UCM_050_3_01;
+            this.fieldReadOnlyTextBox9.Field = FieldCtrls.eField.UCM_050_3_01;
             this.fieldReadOnlyTextBox9.Location = new System.Drawing.Point(26, 62);
             this.fieldReadOnlyTextBox9.Name = "fieldReadOnlyTextBox9";
             this.fieldReadOnlyTextBox9.ReadOnly = true;
@@ -323,7 +323,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox5.Enabled = false;
-            this.fieldComboBox5.Field = NorriRel.FieldCtrls.eField.UCM_050_0_03;
+            this.fieldComboBox5.Field = FieldCtrls.eField.UCM_050_0_03;
             this.fieldComboBox5.FormattingEnabled = true;
             this.fieldComboBox5.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox5.Name = "fieldComboBox5";
@@ -333,7 +333,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox6
             // 
             this.fieldReadOnlyTextBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox6.Field = NorriRel.FieldCtrls.eField.UCM_050_0_03;
+            this.fieldReadOnlyTextBox6.Field = FieldCtrls.eField.UCM_050_0_03;
             this.fieldReadOnlyTextBox6.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox6.Name = "fieldReadOnlyTextBox6";
             this.fieldReadOnlyTextBox6.ReadOnly = true;
@@ -360,7 +360,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox_DVIOutputRange.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox_DVIOutputRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox_DVIOutputRange.Enabled = false;
-            this.fieldComboBox_DVIOutputRange.Field = NorriRel.FieldCtrls.eField.UCM_05C_0_01;
+            this.fieldComboBox_DVIOutputRange.Field = FieldCtrls.eField.UCM_05C_0_01;
             this.fieldComboBox_DVIOutputRange.FormattingEnabled = true;
             this.fieldComboBox_DVIOutputRange.Location = new System.Drawing.Point(252, 61);
             this.fieldComboBox_DVIOutputRange.Name = "fieldComboBox_DVIOutputRange";
@@ -370,7 +370,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox_DVIOutputRange
             // 
             this.fieldReadOnlyTextBox_DVIOutputRange.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox_DVIOutputRange.Field = NorriRel.FieldCtrls.eField.UCM_05C_0_01;
+            this.fieldReadOnlyTextBox_DVIOutputRange.Field = FieldCtrls.eField.UCM_05C_0_01;
             this.fieldReadOnlyTextBox_DVIOutputRange.Location = new System.Drawing.Point(26, 64);
             this.fieldReadOnlyTextBox_DVIOutputRange.Name = "fieldReadOnlyTextBox_DVIOutputRange";
             this.fieldReadOnlyTextBox_DVIOutputRange.ReadOnly = true;
@@ -384,7 +384,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox7.Enabled = false;
-            this.fieldComboBox7.Field = NorriRel.FieldCtrls.eField.UCM_055_1_02;
+            this.fieldComboBox7.Field = FieldCtrls.eField.UCM_055_1_02;
             this.fieldComboBox7.FormattingEnabled = true;
             this.fieldComboBox7.Location = new System.Drawing.Point(252, 24);
             this.fieldComboBox7.Name = "fieldComboBox7";
@@ -394,7 +394,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox15
             // 
             this.fieldReadOnlyTextBox15.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox15.Field = NorriRel.FieldCtrls.eField.UCM_055_1_02;
+            this.fieldReadOnlyTextBox15.Field = FieldCtrls.eField.UCM_055_1_02;
             this.fieldReadOnlyTextBox15.Location = new System.Drawing.Point(26, 27);
             this.fieldReadOnlyTextBox15.Name = "fieldReadOnlyTextBox15";
             this.fieldReadOnlyTextBox15.ReadOnly = true;
@@ -419,7 +419,7 @@ namespace NorriRel.TabPages
             this.fieldComboBox2.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.fieldComboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.fieldComboBox2.Enabled = false;
-            this.fieldComboBox2.Field = NorriRel.FieldCtrls.eField.UCM_05D_0_01;
+            this.fieldComboBox2.Field = FieldCtrls.eField.UCM_05D_0_01;
             this.fieldComboBox2.FormattingEnabled = true;
             this.fieldComboBox2.Location = new System.Drawing.Point(252, 25);
             this.fieldComboBox2.Name = "fieldComboBox2";
@@ -429,7 +429,7 @@ namespace NorriRel.TabPages
             // fieldReadOnlyTextBox3
             // 
             this.fieldReadOnlyTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.fieldReadOnlyTextBox3.Field = NorriRel.FieldCtrls.eField.UCM_05D_0_01;
+            this.fieldReadOnlyTextBox3.Field = FieldCtrls.eField.UCM_05D_0_01;
             this.fieldReadOnlyTextBox3.Location = new System.Drawing.Point(26, 28);
             this.fieldReadOnlyTextBox3.Name = "fieldReadOnlyTextBox3";
             this.fieldReadOnlyTextBox3.ReadOnly = true;
