@@ -795,7 +795,7 @@ namespace NorriRel
             {
                 dmx.Enabled = m_bDoneReadAll;
 
-                if (DisplayMatrix.eMatrixType.RGB_2_RGB == dmx.MatrixType || DisplayMatrix.eMatrixType.RGB_2_Y == dmx.MatrixType)
+                if (DisplayMatrix.eMatrixType.RGB_128_RGB == dmx.MatrixType || DisplayMatrix.eMatrixType.RGB_2_RGB == dmx.MatrixType)
                 {
                     // The nine consecutive fields form a row-major 3×3 matrix.
                     int[,] aryValue = new int[3, 3]{
@@ -813,7 +813,7 @@ namespace NorriRel
 							m_DeviceDSP.GetFieldValue(CFieldInfoList.GetFieldInfoByIndex((int)dmx.Field+8))}
                     };
 
-                    if (DisplayMatrix.eMatrixType.RGB_2_RGB == dmx.MatrixType)
+                    if (DisplayMatrix.eMatrixType.RGB_128_RGB == dmx.MatrixType)
                     {
                         dmx.Matrix = aryValue;
                     }
@@ -1651,22 +1651,22 @@ namespace NorriRel
 
         private void dsp2EepromToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            btnFromDSPToEEPROM.PerformClick();
+            btnFromDSPToEEPROM_Click(sender, e);
         }
 
         private void eeprom2DspToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            btnFromEEPROMToDSP.PerformClick();
+            btnFromEEPROMToDSP_Click(sender, e);
         }
 
         private void ucom2EepromToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            btnFromUCOMToEEPROM.PerformClick();
+            btnFromUCOMToEEPROM_Click(sender, e);
         }
 
         private void eeprom2UcomToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            btnFromEEPROMToUCOM.PerformClick();
+            btnFromEEPROMToUCOM_Click(sender, e);
         }
 
         private void eepromInitializeToolStripMenuItem_Click(object sender, EventArgs e)
