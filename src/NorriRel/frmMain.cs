@@ -1683,7 +1683,7 @@ namespace NorriRel
                     // ０：EEPROM　リセット
                     // １：EEPROM　データセーブ
                     // ２：EEPROM　データロード
-                    nParam[0] = 0x02;
+                    nParam[0] = 0x00;
 
                     ret = m_StCommDSP.StartAdjust(nParam);
                     if (0 != ret) { return; }
