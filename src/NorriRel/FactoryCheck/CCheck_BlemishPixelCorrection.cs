@@ -108,7 +108,7 @@ namespace NorriRel.FactoryCheck
 
                             if (0 == resultCode)
                             {
-                                if (CCheckBase.eCheckMode.Line == m_CheckMode)  // ラインオート時の処理
+                                if (eCheckMode.Kotei == m_CheckMode)  // ラインオート時の処理
                                 {
                                     resultCode = m_StCommDSP.StartAutoBlemishPixelCorrection(m_WhiteThreshold, m_BlackThreshold);
                                     if (0 != resultCode)

@@ -1,3 +1,4 @@
+using Beltevio.Common;
 using FieldCtrls;
 using NorriRel.Properties;
 using System.Threading;
