@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using NorriRel.FactoryCheck;
 
@@ -44,15 +45,7 @@ namespace NorriRel.TabPages
         /// </summary>
         protected void mSetAllCheckBox(Control.ControlCollection controls, bool isChecked)
         {
-            foreach (Control ctrl in controls)
-            {
-                var checkBox = ctrl as CheckBoxFactory;
-                if (checkBox != null)
-                {
-                    checkBox.Checked = isChecked;
-                }
-                mSetAllCheckBox(ctrl.Controls, isChecked);
-            }
+            mForEachCheckBox(controls, checkBox => checkBox.Checked = isChecked);
         }
 
         /// <summary>
@@ -61,14 +54,19 @@ namespace NorriRel.TabPages
         /// </summary>
         protected void mSetAllEnabled(Control.ControlCollection controls, bool isEnabled)
         {
+            mForEachCheckBox(controls, checkBox => checkBox.Enabled = isEnabled);
+        }
+
+        private static void mForEachCheckBox(Control.ControlCollection controls, Action<CheckBoxFactory> action)
+        {
             foreach (Control ctrl in controls)
             {
                 var checkBox = ctrl as CheckBoxFactory;
                 if (checkBox != null)
                 {
-                    checkBox.Enabled = isEnabled;
+                    action(checkBox);
                 }
-                mSetAllEnabled(ctrl.Controls, isEnabled);
+                mForEachCheckBox(ctrl.Controls, action);
             }
         }
 
