@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using NorriRel.Properties;
 using System.Threading;
+using Beltevio.Common;
 
 namespace NorriRel.TabPages
 {
@@ -53,7 +54,7 @@ namespace NorriRel.TabPages
         private void btnAutoDetect_Click(object sender, EventArgs e)
         {
             // オートキズ検出機能設定
-            if (m_StCommDSP.OpenAndSetBaudRate() != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_StCommDSP.OpenAndSetBaudRate() != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                    return;
             }
@@ -67,7 +68,7 @@ namespace NorriRel.TabPages
         private void btnSortBlemishPixel_Click(object sender, EventArgs e)
         {
             // 座標の並び替え
-            if (m_StCommDSP.OpenAndSetBaudRate() != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_StCommDSP.OpenAndSetBaudRate() != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
@@ -93,21 +94,21 @@ namespace NorriRel.TabPages
             }
 
             //--------------------------
-            if (m_StCommDSP.SetImageRotation(0) != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_StCommDSP.SetImageRotation(0) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
 
             // All registers are read before detection starts, so the cache matches the camera
             // before later ranges are refreshed.
-            if (m_DeviceUCOM.ReadAll(m_StCommDSP) != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_DeviceUCOM.ReadAll(m_StCommDSP) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
 
             //--------------------------
             // [UCM_400_0_01] : 画素キズ補正機能 : オートキズ検出 : 400H = 03H
-            if (m_StCommDSP.StartAutoBlemishPixelCorrection() != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_StCommDSP.StartAutoBlemishPixelCorrection() != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
@@ -121,7 +122,7 @@ namespace NorriRel.TabPages
                 Thread.Sleep(400);
 
                 bool finished = false;
-                if (m_StCommDSP.IsFinishedBlemishPixelCorrection(out finished) != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+                if (m_StCommDSP.IsFinishedBlemishPixelCorrection(out finished) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
                 {
                     return;
                 }
@@ -175,12 +176,12 @@ namespace NorriRel.TabPages
             // Register 0x400 is re-read first, then the whole coordinate block. This is needed
             // because detection changes both registers on the camera, and the cached copies still
             // hold the values from before detection.
-            if (m_DeviceUCOM.ReadRange(m_StCommDSP, 0x400, 0x400) != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_DeviceUCOM.ReadRange(m_StCommDSP, 0x400, 0x400) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
 
-            if (m_DeviceUCOM.ReadRange(m_StCommDSP, mBlemishPixelStart, mBlemishPixelEnd) != (uint)Resource.eCommErrorCodes.SUCCEEDED)
+            if (m_DeviceUCOM.ReadRange(m_StCommDSP, mBlemishPixelStart, mBlemishPixelEnd) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }

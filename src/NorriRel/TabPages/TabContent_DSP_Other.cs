@@ -25,12 +25,12 @@ namespace NorriRel.TabPages
             // Both controls of the pair must share one field so the label and the combo box refer
             // to the same setting. The DVI field is assigned first and is then replaced for
             // non-DVI cameras.
-            this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_60_01;
-            if (!this.frmMain.IsDVICamera)
+            this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_0_04;
+            if (!frmMain.IsDVICamera)
             {
-                // Non-DVI cameras use DSP_060_0_04, which is the same field the designer sets, so
-                // only DVI cameras end up with a different binding.
-                this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_0_04;
+                // Non-DVI cameras use DSP_060_0_04S; DVI cameras keep DSP_060_0_04, the field the
+                // designer sets.
+                this.fieldComboBox_ResFrameRate.Field = this.fieldReadOnlyTextBox_ResFrameRate.Field = FieldCtrls.eField.DSP_060_0_04S;
             }
 
             // Text is refreshed after the field is reassigned so the captions follow the field

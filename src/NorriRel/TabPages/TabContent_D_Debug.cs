@@ -119,12 +119,11 @@ namespace NorriRel.TabPages {
             if (ret != 0) {
                 return;
             }
-            // The read result is always shown in the bank 0 value box, whichever bank's button was
-            // clicked.
+            // The read result is shown in the value box of the clicked button's bank.
             ret = m_StCommDSP.ReadFPGA(reg, out val);
             m_StCommDSP.Close();
             if (ret == 0) {
-                this.numericUpDownFpgaValue0.Value = (decimal)val;
+                (reg < 0x800 ? this.numericUpDownFpgaValue0 : this.numericUpDownFpgaValue1).Value = (decimal)val;
                 this.txtDebug.Text += "Get FPGA[" + reg.ToString() + "(" + reg.ToString("X2") + "H)] = " + val.ToString() + "(" + val.ToString("X3") + "H)" + Environment.NewLine;
             } else {
                 this.txtDebug.Text += "Get FPGA Command Failed." + Environment.NewLine;

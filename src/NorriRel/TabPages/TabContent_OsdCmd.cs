@@ -65,7 +65,7 @@ namespace NorriRel.TabPages
 					cmd[1]	= 0x00;
 					// Write address is row-major with 28 columns per row: row 2, column 5 gives
 					// 2*28+5 = 61; the bits above the low byte go into the first byte.
-					int screenpos = this.cmbWriteAddressCtrl_1.SelectedIndex*28+this.cmbWriteAddressCtrl_0.SelectedIndex;
+					int screenpos = this.cmbWriteAddressCtrl_0.SelectedIndex*28+this.cmbWriteAddressCtrl_1.SelectedIndex;
 					cmd[0]	|= (byte)(screenpos>>8);
 					cmd[1]	= (byte)(screenpos & 0xff);
 					break;

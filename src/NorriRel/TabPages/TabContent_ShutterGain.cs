@@ -21,19 +21,19 @@ namespace NorriRel.TabPages
 
 		private void mSetFieldInfo()
 		{
-			mSetField(fieldInfoTextBox_ExposureTime, fieldNumericUpDown_ExposureTime, fieldTrackBar_ExposureTime, fieldReadOnlyTextBox_ExposureTime, eField.DSP_004_0_16_M);
-			mSetField(fieldInfoTextBox_AEEMinimum, fieldNumericUpDown_AEEMinimum, fieldTrackBar_AEEMinimum, fieldReadOnlyTextBox_AEEMinimum, eField.DSP_006_0_16_M);
-			mSetField(fieldInfoTextBox_AEEMiddle, fieldNumericUpDown_AEEMiddle, fieldTrackBar_AEEMiddle, fieldReadOnlyTextBox_AEEMiddle, eField.DSP_008_0_16_M);
-			mSetField(fieldInfoTextBox_AEEMaximum, fieldNumericUpDown_AEEMaximum, fieldTrackBar_AEEMaximum, fieldReadOnlyTextBox_AEEMaximum, eField.DSP_00A_0_16_M);
+			mSetField(fieldInfoTextBox_ExposureTime, fieldNumericUpDown_ExposureTime, fieldTrackBar_ExposureTime, fieldReadOnlyTextBox_ExposureTime, eField.DSP_004_0_16);
+			mSetField(fieldInfoTextBox_AEEMinimum, fieldNumericUpDown_AEEMinimum, fieldTrackBar_AEEMinimum, fieldReadOnlyTextBox_AEEMinimum, eField.DSP_006_0_16);
+			mSetField(fieldInfoTextBox_AEEMiddle, fieldNumericUpDown_AEEMiddle, fieldTrackBar_AEEMiddle, fieldReadOnlyTextBox_AEEMiddle, eField.DSP_008_0_16);
+			mSetField(fieldInfoTextBox_AEEMaximum, fieldNumericUpDown_AEEMaximum, fieldTrackBar_AEEMaximum, fieldReadOnlyTextBox_AEEMaximum, eField.DSP_00A_0_16);
 
-			// Without extended memory the four exposure rows are rebound from the _M fields to the
-			// plain fields, so the first four calls are overridden here.
+			// Without extended memory the four exposure rows are rebound from the plain fields to the
+			// _16N fields, so the first four calls are overridden here.
 			if (!frmMain.HasMemory)
 			{
-				mSetField(fieldInfoTextBox_ExposureTime, fieldNumericUpDown_ExposureTime, fieldTrackBar_ExposureTime, fieldReadOnlyTextBox_ExposureTime, eField.DSP_004_0_16);
-				mSetField(fieldInfoTextBox_AEEMinimum, fieldNumericUpDown_AEEMinimum, fieldTrackBar_AEEMinimum, fieldReadOnlyTextBox_AEEMinimum, eField.DSP_006_0_16);
-				mSetField(fieldInfoTextBox_AEEMiddle, fieldNumericUpDown_AEEMiddle, fieldTrackBar_AEEMiddle, fieldReadOnlyTextBox_AEEMiddle, eField.DSP_008_0_16);
-				mSetField(fieldInfoTextBox_AEEMaximum, fieldNumericUpDown_AEEMaximum, fieldTrackBar_AEEMaximum, fieldReadOnlyTextBox_AEEMaximum, eField.DSP_00A_0_16);
+				mSetField(fieldInfoTextBox_ExposureTime, fieldNumericUpDown_ExposureTime, fieldTrackBar_ExposureTime, fieldReadOnlyTextBox_ExposureTime, eField.DSP_004_0_16N);
+				mSetField(fieldInfoTextBox_AEEMinimum, fieldNumericUpDown_AEEMinimum, fieldTrackBar_AEEMinimum, fieldReadOnlyTextBox_AEEMinimum, eField.DSP_006_0_16N);
+				mSetField(fieldInfoTextBox_AEEMiddle, fieldNumericUpDown_AEEMiddle, fieldTrackBar_AEEMiddle, fieldReadOnlyTextBox_AEEMiddle, eField.DSP_008_0_16N);
+				mSetField(fieldInfoTextBox_AEEMaximum, fieldNumericUpDown_AEEMaximum, fieldTrackBar_AEEMaximum, fieldReadOnlyTextBox_AEEMaximum, eField.DSP_00A_0_16N);
 			}
 
 			// Refreshes the label after its field may have changed, so its text matches the newly

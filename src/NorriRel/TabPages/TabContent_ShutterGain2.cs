@@ -56,23 +56,23 @@ namespace NorriRel.TabPages
             fieldInfoTextBox_AEEMaximum.Field = fieldReadOnlyTextBox_AEEMaximum.Field =
                 fieldNumericUpDown_AEEMaximum.Field = fieldTrackBar_AEEMaximum.Field = eField.DSP_00A_0_16;
 
-            // Without memory, the same four control groups are rebound to the 8-bit variants of
-            // the same registers. This overwrites the 16-bit binding above, so the 16-bit
+            // Without memory, the same four control groups are rebound to the no-memory (_16N)
+            // fields of the same registers. This overwrites the binding above, so that
             // assignment must stay first. The designer range of -447 to 561 on these controls is
             // left as is.
             if (!frmMain.HasMemory)
             {
                 fieldInfoTextBox_ExposureTime.Field = fieldReadOnlyTextBox_ExposureTime.Field =
-                    fieldNumericUpDown_ExposureTime.Field = fieldTrackBar_ExposureTime.Field = eField.DSP_004_0_08;
+                    fieldNumericUpDown_ExposureTime.Field = fieldTrackBar_ExposureTime.Field = eField.DSP_004_0_16N;
 
                 fieldInfoTextBox_AEEMinimum.Field = fieldReadOnlyTextBox_AEEMinimum.Field =
-                    fieldNumericUpDown_AEEMinimum.Field = fieldTrackBar_AEEMinimum.Field = eField.DSP_006_0_08;
+                    fieldNumericUpDown_AEEMinimum.Field = fieldTrackBar_AEEMinimum.Field = eField.DSP_006_0_16N;
 
                 fieldInfoTextBox_AEEMiddle.Field = fieldReadOnlyTextBox_AEEMiddle.Field =
-                    fieldNumericUpDown_AEEMiddle.Field = fieldTrackBar_AEEMiddle.Field = eField.DSP_008_0_08;
+                    fieldNumericUpDown_AEEMiddle.Field = fieldTrackBar_AEEMiddle.Field = eField.DSP_008_0_16N;
 
                 fieldInfoTextBox_AEEMaximum.Field = fieldReadOnlyTextBox_AEEMaximum.Field =
-                    fieldNumericUpDown_AEEMaximum.Field = fieldTrackBar_AEEMaximum.Field = eField.DSP_00A_0_08;
+                    fieldNumericUpDown_AEEMaximum.Field = fieldTrackBar_AEEMaximum.Field = eField.DSP_00A_0_16N;
             }
 
             // Called after the rebinding, so the label reflects whichever field the exposure-time
