@@ -433,6 +433,10 @@ namespace NorriRel
             factoryToolStripMenuItem.Visible = (FieldCtrls.eUserRight.FactoryUser <= userRight);
 
             mUpdatePanelButtonsStatus();
+
+            // Mono raises no SelectedIndexChanged when the selected page is removed: rebuild the
+            // content when its page is no longer the selected one.
+            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab) { mSelectedTabChanged(); }
         }
 
         private void UpdateDisplayForLanguage(System.Windows.Forms.Control ctrl)
