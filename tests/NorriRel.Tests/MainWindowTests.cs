@@ -154,6 +154,19 @@ namespace NorriRel.Tests
         }
 
         [Fact]
+        public void UcomReadOnlyTabShowsTheCameraValues()
+        {
+            SetCamera(0x22, 0x300, 0x34);
+            SetCamera(0x22, 0x301, 0x12);
+            mOpen();
+            Click("readAllToolStripMenuItem");
+            F<TabControl>("tabControl").SelectedTab = F<TabPageEx>("tabPageUcomReadOnly");
+            Application.DoEvents();
+            var box = ModalAnswerer.All(F<TabContentBase>("m_TabContent")).OfType<FieldInfoTextBox>().Single(c => c.Field == eField.UCM_300_0_16);
+            Assert.Equal("1234", box.Text);
+        }
+
+        [Fact]
         public void FieldTableFiltersSortsAndEditsTheRegisterColumn()
         {
             SetCamera(0x82, 0x001, 0x40);

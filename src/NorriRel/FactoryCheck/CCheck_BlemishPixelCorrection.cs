@@ -8,7 +8,7 @@ using Beltevio.Common;
 namespace NorriRel.FactoryCheck
 {
     /// <summary>
-    /// Blemish pixel check. In Line mode the camera first runs its own automatic correction, then
+    /// Blemish pixel check. In Kotei (line) mode the camera first runs its own automatic correction, then
     /// every mode verifies that no two defects sit next to each other and that peak brightness
     /// stays at or under the limit.
     /// </summary>
