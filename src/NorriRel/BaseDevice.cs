@@ -241,28 +241,38 @@ namespace NorriRel
         /// </summary>
         public virtual uint Flush(CStCommDSP comm)
         {
+            return mWriteRuns(comm, m_Data, Size, mIsChanged);
+        }
+
+        /// <summary>
+        /// Writes from source each run of the bytes below count that include takes, and takes each
+        /// written run into the image and the shadow. Stops at the first failing write.
+        /// </summary>
+        private uint mWriteRuns(CStCommDSP comm, byte[] source, int count, Func<int, bool> include)
+        {
             uint result = mErrNone;
             int address = 0;
-            while (address < Size)
+            while (address < count)
             {
-                if (!mIsChanged(address))
+                if (!include(address))
                 {
                     address++;
                     continue;
                 }
 
                 int end = address;
-                while (mIsChanged(end + 1))
+                while (end + 1 < count && include(end + 1))
                 {
                     end++;
                 }
 
-                result = comm.WriteI2C(SlaveAddress, (ushort)address, (ushort)end, m_Data, address);
+                result = comm.WriteI2C(SlaveAddress, (ushort)address, (ushort)end, source, address);
                 if (result != mErrNone)
                 {
                     break;
                 }
-                Array.Copy(m_Data, address, m_DeviceData, address, end - address + 1);
+                Array.Copy(source, address, m_Data, address, end - address + 1);
+                Array.Copy(source, address, m_DeviceData, address, end - address + 1);
                 address = end + 1;
             }
             return result;
@@ -494,31 +504,7 @@ namespace NorriRel
 
             if (mode == eRWVMode.Write)
             {
-                int address = 0;
-                while (address < count)
-                {
-                    if (checkedBytes != null && !checkedBytes[address])
-                    {
-                        address++;
-                        continue;
-                    }
-
-                    int end = address;
-                    while (end + 1 < count && (checkedBytes == null || checkedBytes[end + 1]))
-                    {
-                        end++;
-                    }
-
-                    result = comm.WriteI2C(SlaveAddress, (ushort)address, (ushort)end, fileData, address);
-                    if (result != mErrNone)
-                    {
-                        break;
-                    }
-                    Array.Copy(fileData, address, m_Data, address, end - address + 1);
-                    Array.Copy(fileData, address, m_DeviceData, address, end - address + 1);
-                    address = end + 1;
-                }
-                return result;
+                return mWriteRuns(comm, fileData, count, address => checkedBytes == null || checkedBytes[address]);
             }
 
             // Verify
