@@ -92,14 +92,9 @@ namespace NorriRel.Tests
             return form is frmCompare ? DialogResult.Cancel : DialogResult.OK;
         }
 
-        /// <summary>Mono's file dialog gives OK only through its own button.</summary>
         private DialogResult AnswerFile(Form form, string dialog, string path)
         {
-            var fd = F<FileDialog>(dialog);
-            var combo = fd.GetType().BaseType.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
-            ((ComboBox)combo.GetValue(fd)).Text = path;
-            ((Button)form.AcceptButton).PerformClick();
-            return DialogResult.None;
+            return ModalAnswerer.AnswerFile(F<FileDialog>(dialog), form, path);
         }
 
         #endregion

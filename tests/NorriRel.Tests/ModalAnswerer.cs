@@ -52,6 +52,15 @@ namespace NorriRel.Tests
             return string.Join(" ", All(form).Select(c => c.Text));
         }
 
+        /// <summary>Mono's file dialog gives OK only through its own button: types the name and clicks it.</summary>
+        public static DialogResult AnswerFile(FileDialog dialog, Form form, string path)
+        {
+            var combo = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
+            ((ComboBox)combo.GetValue(dialog)).Text = path;
+            form.AcceptButton.PerformClick();
+            return DialogResult.None;
+        }
+
         public static IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)

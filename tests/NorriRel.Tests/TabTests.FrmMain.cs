@@ -100,7 +100,7 @@ namespace NorriRel.Tests
                     Click(tab, "btnEepromAllClear");
                     Assert.EndsWith("EEPROM All Erace ?", m.Seen.Single());
                 }
-                using (new ModalAnswerer(form => AnswerFile(Get<FileDialog>(tab, "saveFileDialog1"), form, path)))
+                using (new ModalAnswerer(form => ModalAnswerer.AnswerFile(Get<FileDialog>(tab, "saveFileDialog1"), form, path)))
                 {
                     Click(tab, "btnEepromRead");
                 }
@@ -147,12 +147,12 @@ namespace NorriRel.Tests
             m_Host.ReadCamera(0x0114, 0x0012);
             var tab = m_Host.Show(mCreate("D_Debug"), eUserRight.DevelopUser);
             string path = Path.Combine(m_Dir, "edid.bin");
-            using (new ModalAnswerer(form => AnswerFile(Get<FileDialog>(tab, "saveFileDialog2"), form, path)))
+            using (new ModalAnswerer(form => ModalAnswerer.AnswerFile(Get<FileDialog>(tab, "saveFileDialog2"), form, path)))
             {
                 Click(tab, "btnEdidDataToFile");
             }
             Assert.Equal(edid, File.ReadAllBytes(path));
-            using (new ModalAnswerer(form => AnswerFile(Get<FileDialog>(tab, "openFileDialog1"), form, path)))
+            using (new ModalAnswerer(form => ModalAnswerer.AnswerFile(Get<FileDialog>(tab, "openFileDialog1"), form, path)))
             {
                 Click(tab, "btnEdidFileCheck");
             }

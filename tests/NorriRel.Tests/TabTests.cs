@@ -137,14 +137,6 @@ namespace NorriRel.Tests
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
-        /// <summary>Mono's file dialog gives OK only through its Open/Save button: types the name and clicks it.</summary>
-        private static DialogResult AnswerFile(FileDialog dialog, Form form, string path)
-        {
-            Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-            form.AcceptButton.PerformClick();
-            return DialogResult.None;
-        }
-
         private static void Click(Control tab, string button)
         {
             var btn = Get<Button>(tab, button);
