@@ -2010,6 +2010,8 @@ namespace NorriRel
 
             // ちらつきを抑えるために予め隠しておく
             view.Visible = false;
+            // Mono lays the list out again on each Items.Add, even while hidden: batch the fill.
+            view.BeginUpdate();
 
             view.Items.Clear();
 
@@ -2033,6 +2035,7 @@ namespace NorriRel
 
                 view.Items.Add(item);
             }
+            view.EndUpdate();
 
             // 表示更新
             view.Visible = true;
