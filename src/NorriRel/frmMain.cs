@@ -434,9 +434,10 @@ namespace NorriRel
 
             mUpdatePanelButtonsStatus();
 
-            // Mono raises no SelectedIndexChanged when the selected page is removed: rebuild the
-            // content when its page is no longer the selected one.
-            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab) { mSelectedTabChanged(); }
+            // Mono raises no SelectedIndexChanged when the selected page is removed, nor shows the
+            // page that then takes its index: show it and rebuild the content when its page is no
+            // longer the selected one.
+            if (m_TabContent != null && m_TabContent.Parent != tabControl.SelectedTab) { tabControl.SelectedTab.Show(); mSelectedTabChanged(); }
         }
 
         private void UpdateDisplayForLanguage(System.Windows.Forms.Control ctrl)

@@ -340,13 +340,19 @@ namespace NorriRel.Tests
             Call("menuStrip_MenuActivate", m_Main, EventArgs.Empty);
             Assert.False(F<ToolStripMenuItem>("factoryToolStripMenuItem").Available);
 
+            // From the first tab: the page that takes index 0 is shown with its content.
             Click("oneShotToolStripMenuItem");
             Assert.Equal(1, TabCount);
             Assert.IsType<TabContent_OneShot>(F<TabContentBase>("m_TabContent"));
+            Assert.True(F<TabControl>("tabControl").SelectedTab.Visible);
+            Assert.True(F<TabContentBase>("m_TabContent").Visible);
             Assert.False(F<Panel>("panelBottom").Visible);
 
             Click("adjustmentToolStripMenuItem");
             Assert.Equal(16, TabCount);
+            Assert.Same(F<TabPageEx>("tabPageShutterGain"), F<TabControl>("tabControl").SelectedTab);
+            Assert.True(F<TabPageEx>("tabPageShutterGain").Visible);
+            Assert.True(F<TabContentBase>("m_TabContent").Visible);
         }
 
         [Fact]
