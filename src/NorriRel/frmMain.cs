@@ -1638,7 +1638,9 @@ namespace NorriRel
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            // Mono's Application.Exit closes the forms without their closing events, and
+            // FormClosed writes the INI: close the window as its close box does.
+            Close();
         }
 
         //

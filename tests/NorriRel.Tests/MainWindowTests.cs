@@ -358,9 +358,14 @@ namespace NorriRel.Tests
         [Fact]
         public void ExitWritesTheIniFileThatTheNextStartReads()
         {
-            mOpen();
-            F<CheckBox>("checkBoxDifferentFilter").Checked = true;
-            m_Main.Close();   // as File > Exit's Application.Exit closes it
+            // File > Exit clicked inside the message loop, as Program.Main runs the form.
+            m_Main = new frmMain();
+            m_Main.Shown += (s, e) =>
+            {
+                F<CheckBox>("checkBoxDifferentFilter").Checked = true;
+                F<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick();
+            };
+            Application.Run(m_Main);
             Assert.Equal(1, new CIniFile().GetInt("Display", "EnabledDifferentFilter", 0));
             mOpen();
             Assert.True(F<CheckBox>("checkBoxDifferentFilter").Checked);
