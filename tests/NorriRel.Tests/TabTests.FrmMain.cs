@@ -136,13 +136,7 @@ namespace NorriRel.Tests
         [Fact]
         public void EdidIsSavedToAFileAndTheFileChecked()
         {
-            var edid = new byte[256];
-            new byte[] { 0, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0 }.CopyTo(edid, 0);
-            for (int i = 0x26; i < 0x36; i++) { edid[i] = 1; }
-            edid[0x26] = 0xD1;
-            edid[0x27] = 0xC0;
-            new byte[] { 0, 0, 0, 0xFC, 0, (byte)'C', (byte)'A', (byte)'M', 0x0A }.CopyTo(edid, 0x36);
-            edid[0x7F] = (byte)(0x100 - edid.Take(0x7F).Sum(b => b) % 0x100);
+            var edid = mEdid(256, 0);
             m_Host.WriteCamera(0xF2, 0, edid);
             m_Host.ReadCamera(0x0114, 0x0012);
             var tab = m_Host.Show(mCreate("D_Debug"), eUserRight.DevelopUser);
@@ -161,6 +155,39 @@ namespace NorriRel.Tests
             Assert.Contains("Monitor Name : CAM", log);
             Assert.Contains(" Header Check --- OK, CheckSum --- OK ", log);
             Assert.Contains(" Video Mode : _1080P_60", log);
+        }
+
+        // a file that ends inside the base block, or one whose base block counts an extension
+        // that the file does not hold, is checked as far as it goes
+        [Theory]
+        [InlineData(4, 0, " Header Check --- NG : This file is not EDID Data file!")]
+        [InlineData(0x80, 1, " Header Check --- OK, CheckSum --- OK ")]
+        public void EdidFileThatEndsEarlyIsChecked(int length, byte extensions, string expected)
+        {
+            string path = Path.Combine(m_Dir, "edid.bin");
+            File.WriteAllBytes(path, mEdid(length, extensions));
+            m_Host.ReadCamera(0x0114, 0x0012);
+            var tab = m_Host.Show(mCreate("D_Debug"), eUserRight.DevelopUser);
+            using (new ModalAnswerer(form => ModalAnswerer.AnswerFile(Get<FileDialog>(tab, "openFileDialog1"), form, path)))
+            {
+                Click(tab, "btnEdidFileCheck");
+            }
+
+            Assert.Contains(expected, Get<TextBox>(tab, "txtDebug").Text);
+        }
+
+        /// <summary>The first bytes of a display ID with a 1080P/60 timing and the name CAM.</summary>
+        private static byte[] mEdid(int length, byte extensions)
+        {
+            var edid = new byte[256];
+            new byte[] { 0, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0 }.CopyTo(edid, 0);
+            for (int i = 0x26; i < 0x36; i++) { edid[i] = 1; }
+            edid[0x26] = 0xD1;
+            edid[0x27] = 0xC0;
+            new byte[] { 0, 0, 0, 0xFC, 0, (byte)'C', (byte)'A', (byte)'M', 0x0A }.CopyTo(edid, 0x36);
+            edid[0x7E] = extensions;
+            edid[0x7F] = (byte)(0x100 - edid.Take(0x7F).Sum(b => b) % 0x100);
+            return edid.Take(length).ToArray();
         }
 
         [Fact]

@@ -384,11 +384,11 @@ namespace NorriRel.TabPages {
                     // blocks that follow.
                     byte[] data = br.ReadBytes(mEDID_ADDR_CEA861ExtStart);
                     data.CopyTo(edidTotalData, 0);
-                    if (data[mEDID_ADDR_NumberOfExtensions] != 0) {
+                    if (edidTotalData[mEDID_ADDR_NumberOfExtensions] != 0) {
                         data = br.ReadBytes(mEDID_ADDR_CEA861ExtStart);
                         // The second 128 bytes are kept only if their tag byte is 2, the CEA-861
                         // extension tag. Any other extension is ignored and hasCeaExt stays false.
-                        if (data[0] == 2) {
+                        if (data.Length > 0 && data[0] == 2) {
                             data.CopyTo(edidTotalData, mEDID_ADDR_CEA861ExtStart);
                             hasCeaExt = true;
                         }
