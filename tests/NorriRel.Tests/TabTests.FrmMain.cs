@@ -30,6 +30,25 @@ namespace NorriRel.Tests
             TabIsBuiltShownAndRefreshedFromTheCamera(tab, fpga, firm, right, probe, value);
         }
 
+        // without memory the presets longer than a frame are hidden; a display mode change
+        // refreshes the same content, which then shows those the new mode allows
+        [Theory]
+        [InlineData("ShutterGain", 0x0011)]
+        [InlineData("ShutterGain2", 0x0012)]
+        public void ShutterPresetsFollowTheDisplayModeOnRefresh(string tab, int firm)
+        {
+            m_Host.WriteCamera(0x82, 0x060, new[] { (byte)eDisplayMode._1080P_60 });
+            m_Host.ReadCamera(0x0014, (ushort)firm);
+            var content = m_Host.Show(mCreate(tab), eUserRight.Standard);
+            Assert.False(Get<Control>(content, "shutterButtonInvert50").Visible);
+
+            m_Host.WriteCamera(0x82, 0x060, new[] { (byte)eDisplayMode._1080P_25 });
+            m_Host.ReadCamera(0x0014, (ushort)firm);
+            m_Host.Refresh();
+            Assert.All(new[] { "50", "30", "25" }, n => Assert.True(Get<Control>(content, "shutterButtonInvert" + n).Visible, n));
+            Assert.False(Get<Control>(content, "shutterButtonInvert20").Visible);
+        }
+
         [Theory]
         [InlineData(DialogResult.OK)]
         [InlineData(DialogResult.Cancel)]

@@ -49,6 +49,7 @@ namespace NorriRel.TabPages
 			// These four slow presets are hidden whenever memory is absent, regardless of display
 			// mode.
 			shutterButtonInvert20.Visible = shutterButtonInvert10.Visible = shutterButtonInvert5.Visible = shutterButtonInvert2.Visible = false;
+			shutterButtonInvert50.Visible = shutterButtonInvert30.Visible = shutterButtonInvert25.Visible = true;
 
 			// Hides presets slower than the frame period; a 60 or 59 mode leaves 1/60 and faster,
 			// a 50 mode leaves 1/50 and faster, a 30 or 29 mode leaves 1/30 and faster.

@@ -99,6 +99,7 @@ namespace NorriRel.TabPages
                 this.shutterButtonInvert20.Visible =
                     this.shutterButtonInvert10.Visible =
                         this.shutterButtonInvert5.Visible = this.shutterButtonInvert2.Visible = false;
+                this.shutterButtonInvert50.Visible = this.shutterButtonInvert30.Visible = this.shutterButtonInvert25.Visible = true;
 
                 // Presets slower than one frame period are hidden for the current mode. For
                 // example, at 60 or 59.94 fields, 1/50 s is 20 ms, which is longer than the 16.7
