@@ -176,7 +176,7 @@ namespace NorriRel.TabPages
             // Register 0x400 is re-read first, then the whole coordinate block. This is needed
             // because detection changes both registers on the camera, and the cached copies still
             // hold the values from before detection.
-            if (m_DeviceUCOM.ReadRange(m_StCommDSP, 0x400, 0x400) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
+            if (m_DeviceUCOM.ReadRange(m_StCommDSP, mBlemishPixelMode, mBlemishPixelMode) != (uint)Native.eCommStatus.StCOMM_SUCCESS)
             {
                 return;
             }
