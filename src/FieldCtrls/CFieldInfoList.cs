@@ -952,12 +952,10 @@ namespace FieldCtrls
             m_FieldInfo[60].Enabled = isDVICamera;  // DSP_060_0_4
             m_FieldInfo[61].Enabled = !isDVICamera; // DSP_060_0_4S
 
-            // UCM_05D_0_01 is also written by CheckFieldDisable, which turns it off for firmware
-            // 17 or lower and on above that. Enabled is a single flag, so whichever of the two
-            // methods runs last decides the result. Calling this after CheckFieldDisable can turn
-            // the field on for firmware 17 or lower. Calling CheckFieldDisable afterwards can turn
-            // it on when isDVICamera was false.
-            m_FieldInfo[242].Enabled = isDVICamera; // UCM_05D_0_1 ※v17Change
+            // Index 242 is UCM_05C_0_01, the DVI output range, which only a DVI camera has; the
+            // uCOM tabs show its controls on the same condition. UCM_05D_0_01 at index 243 is left
+            // to CheckFieldDisable.
+            m_FieldInfo[242].Enabled = isDVICamera; // UCM_05C_0_1 ※v17Change
         }
 
 
@@ -1025,8 +1023,7 @@ namespace FieldCtrls
 				// ファームバージョンが17以下の場合は無効にする
 				case eField.UCM_05D_0_01:
 				// DSP_000_5_01 and the four DSP_08x fields are not disabled by the constructor, so
-				// they read as enabled until this method runs. UCM_05D_0_01 also depends on
-				// CheckIsDVIField, and the later of the two calls wins.
+				// they read as enabled until this method runs.
 				case eField.DSP_000_5_01:
 				case eField.DSP_08A_0_10:
 				case eField.DSP_08C_0_10:

@@ -9,7 +9,7 @@ namespace NorriRel.TabPages
     internal class TabContent_BlemishPixel : TabContentBase
     {
         //----------------------------------------------
-        // UCM_400_0_01 : 画素キズ補正機能
+        // UCM_400_4_01 : 画素キズ補正機能
         // UCM_401_0_01 : 画素キズ補正領域指定
         // UCM_402_0_10 : 自動白キズ検出しきい値
         // UCM_404_0_10 : 自動黒キズ検出しきい値
