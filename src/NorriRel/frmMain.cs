@@ -1516,7 +1516,16 @@ namespace NorriRel
                 return;
             }
 
-            toolStripProgressBar.Value = toolStripProgressBar.Maximum;
+            // A save that failed or threw is told as the DSP save tells it, and the bar is not
+            // shown complete.
+            if (e.Error != null || 0 != (uint)e.Result)
+            {
+                MessageBox.Show("File error: " + saveFileDialog.FileName, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else
+            {
+                toolStripProgressBar.Value = toolStripProgressBar.Maximum;
+            }
             mSetControlEnabled(true);
         }
 

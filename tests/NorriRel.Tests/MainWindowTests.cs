@@ -250,13 +250,20 @@ namespace NorriRel.Tests
             {
                 Click("saveDSPsEepromToolStripMenuItem");
             }
-            using (new ModalAnswerer(form => AnswerFile(form, "saveFileDialog", dir + "/ucom.i2c")))
+            // The second uCOM save takes a name too long to be written: the user is told.
+            string longPath = dir + "/" + new string('u', 300) + ".i2c";
+            foreach (string ucomPath in new[] { dir + "/ucom.i2c", longPath })
             {
-                Click("saveUCOMsEepromToolStripMenuItem");
-                for (int ii = 0; ii < 200 && F<System.ComponentModel.BackgroundWorker>("m_BackWorker").IsBusy; ii++)
+                using (var answer = new ModalAnswerer(form => ModalAnswerer.TextOf(form).Contains("File name:") ? AnswerFile(form, "saveFileDialog", ucomPath) : DialogResult.OK))
                 {
-                    System.Threading.Thread.Sleep(20);
+                    Click("saveUCOMsEepromToolStripMenuItem");
+                    for (int ii = 0; ii < 200 && F<System.ComponentModel.BackgroundWorker>("m_BackWorker").IsBusy; ii++)
+                    {
+                        System.Threading.Thread.Sleep(20);
+                        Application.DoEvents();
+                    }
                     Application.DoEvents();
+                    Assert.Equal(ucomPath == longPath, answer.Seen.Last().Contains("File error: " + longPath));
                 }
             }
             Assert.True(System.IO.File.Exists(dir + "/ucom.i2c"));
